@@ -1,0 +1,23 @@
+namespace GarlaRen
+{
+	public partial class State
+	{
+		public static NODE node3;
+
+		public static NODE node4;
+
+		/// <summary>
+		/// Each call replaces node3 with a fresh node holding no entries, discarding any earlier
+		/// one.
+		/// </summary>
+		public static void init_SM3()
+		{
+			State.node3 = new NODE(new StateMachineEntry[0]);
+		}
+
+		public static void init_SM4()
+		{
+			State.node4 = new NODE(new StateMachineEntry[0]);
+		}
+	}
+}

@@ -1,0 +1,17 @@
+// ReSharper disable once CheckNamespace
+
+namespace GarlaRen.Engine.StateMachinery
+{
+	/// <summary>
+	/// Grammar-rule node of type CrossTenseVerb that carries a single integer word id.
+	/// </summary>
+	public class CrossTenseVerb : StateMachineEntry
+	{
+		public CrossTenseVerb(int word) : base(NodeType.CrossTenseVerb)
+		{
+			Word = word;
+		}
+
+		public int Word { get; }
+	}
+}

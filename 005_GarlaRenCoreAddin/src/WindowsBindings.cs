@@ -1,0 +1,59 @@
+using Microsoft.Win32;
+using GarlaRen.Core.Addin.Licensing;
+using GarlaRen.Core.Addin.Licensing.Crypto;
+using GarlaRen.Core.Data;
+using GarlaRen.Core.Documents;
+using GarlaRen.Core.Documents.Internal;
+using GarlaRen.Core.Injection;
+using GarlaRen.Core.References;
+
+
+namespace GarlaRen.Core.Addin
+{
+    public class WindowsBindings : IBindingConfiguration
+    {
+        private bool isEnterprise;
+
+        public void Apply(DependencyKernel kernel)
+        {
+            kernel.Bind<IConfigurationOptions>().To<RegistryConfigurationOptions>();
+            kernel.Bind<ISubscribeEvents>().To<ComAwareSubscribeEvents>();
+
+#if ENTRP
+			CheckEnterprise();
+#endif
+            kernel.Bind<IImageProvider>().To<CommonImageProvider>();
+
+            kernel.Bind<IProductInstallStatus>().To<MsiProductInstallStatus>();
+            kernel.Bind<IProductRunningStatus>().To<ProcessProductRunningStatus>();
+            kernel.Bind<IProductInstaller>().To<WebProductInstaller>();
+
+            // Detect whether or not to use the native or forms fallback
+            if (GarlaRen.Core.NativeMethods.TaskDialogIndirectExists())
+                kernel.Bind<ITaskDialogProvider>().To<NativeTaskDialogProvider>();
+            else
+                kernel.Bind<ITaskDialogProvider>().To<FormsTaskDialogProvider>();
+
+            if (isEnterprise)
+            {
+                kernel.Bind<ILicenseFactory>().To<EnterpriseWindowsLicenseFactory>();
+                kernel.Bind<IEnterpriseValidator>().To<DomainEnterpriseValidator>();
+            }
+            else
+            {
+                kernel.Bind<ILicenseFactory>().To<RetailWindowsLicenseFactory>();
+                kernel.Bind<IShouldAllowPurchase>().To<EnterprisePreventsPurchase>();
+            }
+
+            kernel.Bind<IApplicationEvents>()
+                .ToComposite<CompositeApplicationEvents>()
+                .Of<PeriodicallyInvalidateRibbonForLicenseCheck>();
+        }
+
+        [System.Diagnostics.Conditional("ENTRP")]
+        private void CheckEnterprise()
+        {
+            this.isEnterprise = true;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace GarlaRen.Core.Addin
+{
+    /// <summary>
+    /// The user's choice from a license warning dialog.
+    /// </summary>
+    public enum LicenseDialogResult
+    {
+        Closed,
+        GoToWebsite,
+        Purchase
+    }
+}

@@ -1,0 +1,7 @@
+namespace GarlaRen.Core.Addin.Licensing
+{
+    public interface IProductInstallStatus
+    {
+        bool IsProductInstalled(ProductType type);
+    }
+}

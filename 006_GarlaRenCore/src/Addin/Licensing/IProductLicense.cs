@@ -1,0 +1,9 @@
+namespace GarlaRen.Core.Addin.Licensing
+{
+    public interface IProductLicense
+    {
+        ILicense GetLicenseForProduct(ProductType type);
+
+        ILicenseExpirationStore GetLicenseExpirationStoreForProduct(ProductType type);
+    }
+}

@@ -1,0 +1,10 @@
+namespace GarlaRen.Core.Addin
+{
+    /// <summary>
+    /// Products a license or purchase can apply to.
+    /// </summary>
+    public enum ProductType
+    {
+        Word, Outlook, WordForMac
+    }
+}

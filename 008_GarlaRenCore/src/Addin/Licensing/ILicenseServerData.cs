@@ -1,0 +1,16 @@
+using GarlaRen.Core.Addin.Licensing;
+
+namespace GarlaRen.Core.Addin.Licensing
+{
+    /// <summary>
+    /// Server addresses used for licensing, updates and downloads.
+    /// </summary>
+    public interface ILicenseServerData
+    {
+        string LicenseServiceUrl { get; }
+        string ProductUpdateUrl { get; }
+        bool IsTestServer { get; }
+        string ProductDownloadUrl { get; }
+        string GetProductPurchaseUrl(ProductType type);
+    }
+}
