@@ -11,15 +11,12 @@ namespace GarlaRen.Engine
   /// <summary>
   /// Issued internally, not for public use.
   /// </summary>
-  public static NODE node2;
   /// <summary>
   /// Issued internally, not for public use.
   /// </summary>
-  public static NODE node3;
   /// <summary>
   /// Issued internally, not for public use.
   /// </summary>
-  public static NODE node4;
   /// <summary>
   /// Issued internally, not for public use.
   /// </summary>

@@ -126,7 +126,6 @@ namespace GarlaRen.Engine
 				}),8628);
 			return new OR(sm);
 		}
-		static public NODE node0;
 		/// <summary>
 		/// node0 stays null until this runs, and m_lists must already be filled because the
 		/// builders index it.

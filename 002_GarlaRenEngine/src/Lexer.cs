@@ -66,7 +66,7 @@ namespace GarlaRen.Engine
 		/// <summary>
 		/// Default status, uses the default EngineData
 		/// </summary>
-		public static Lexer Default { get; } = new Lexer(EngineData.Default);
+		public static Lexer Default { get; } = new Lexer(GarlaRen.Engine.EngineData.Default);
 
 		/// <summary>
 		/// Class constructor

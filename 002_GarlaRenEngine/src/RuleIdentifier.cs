@@ -27,6 +27,14 @@ namespace GarlaRen.Engine
     }
 
     /// <summary>
+    /// An identifier with no hash and no trace, which therefore cannot be suppressed.
+    /// </summary>
+    public RuleIdentifier (int ruleId, int setNumber)
+      : this (ruleId, setNumber, null, null)
+    {
+    }
+
+    /// <summary>
     /// Gets the ID of the rule within its rule set.
     /// </summary>
     /// <remarks>

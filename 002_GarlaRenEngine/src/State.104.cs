@@ -5,7 +5,7 @@ namespace GarlaRen.Engine
     /// <summary>
     /// Declares no fields; its only member is the static rule factory below.
     /// </summary>
-    public class State
+    public partial class State
     {
         /// <summary>
         /// Builds the complete rule set as one tree: a single OR whose alternatives are the rules,

@@ -5,7 +5,7 @@ namespace GarlaRen.Engine
 	/// Holds one rule set, returned as a single state machine entry that tries many rewrite rules
 	/// side by side.
 	/// </summary>
-	public class State
+	public partial class State
 	{
 		/// <summary>
 		/// Builds a new tree of entries on each call. Each branch of the top OR is one

@@ -3,7 +3,7 @@ namespace GarlaRen.Engine
   /// <summary>
   /// Holds static factories that each build a block of rules for the matching engine.
   /// </summary>
-  public class State
+  public partial class State
   {
     #region Generated C#
 

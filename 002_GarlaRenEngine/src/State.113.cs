@@ -6,7 +6,7 @@ namespace GarlaRen.Engine
     /// <summary>
     /// Has no fields. Its single method assembles every pattern in this file into one entry.
     /// </summary>
-    public class State
+    public partial class State
     {
         /// <summary>
         /// Builds a fresh tree of new objects on every call and keeps no cache, so a caller that

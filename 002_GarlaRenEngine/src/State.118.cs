@@ -5,7 +5,7 @@ namespace GarlaRen.Engine
     /// <summary>
     /// Holds the rule group built by rg_sop_s2p34 as a single OR over its rules.
     /// </summary>
-    public class State
+    public partial class State
     {
         /// <summary>
         /// A fresh tree is built on every call, because each entry is created with new inside the

@@ -12,7 +12,7 @@ namespace GarlaRen.Engine
     /// <summary>
     /// Holds only static members: the shared phrase lists and the builder that reads them.
     /// </summary>
-    public class State
+    public partial class State
     {
         /// <summary>
         /// Read only while rg_sop_s2p37 builds its entries, at indexes 44, 2 and 3. It must be
@@ -20,7 +20,6 @@ namespace GarlaRen.Engine
         /// copied into the new entry arrays, so replacing a slot afterwards does not change entries
         /// already built.
         /// </summary>
-        public static PhraseList[] m_lists;
 
         /// <summary>
         /// Builds a fresh object graph on every call and caches nothing, so each caller gets its

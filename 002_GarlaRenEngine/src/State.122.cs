@@ -2,11 +2,11 @@ using GarlaRen.Engine.StateMachinery;
 
 namespace GarlaRen.Engine
 {
-using A = GarlaRen.Engine.StateMachinery.AND; using O = GarlaRen.Engine.StateMachinery.OR; using T = GarlaRen.Engine.StateMachinery.True; using N = GarlaRen.Engine.StateMachinery.Not; using R = GarlaRen.Engine.StateMachinery.Replace;
+using A = GarlaRen.Engine.StateMachinery.AND; using O = GarlaRen.Engine.StateMachinery.OR; using T = GarlaRen.Engine.StateMachinery.True; using R = GarlaRen.Engine.StateMachinery.Replace;
 /// <summary>
 /// Holds the rule set for this group of wordy-phrase rewrites.
 /// </summary>
-public class State
+public partial class State
 	{
 /// <summary>
 /// Builds a new tree of entries on every call, and nothing is cached here. All six rules sit under

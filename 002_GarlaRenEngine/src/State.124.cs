@@ -8,7 +8,6 @@ namespace GarlaRen.Engine
 		/// Must be filled before any rule method runs. rg_sop_s2p41 indexes it when it is called,
 		/// so a null array or one shorter than 53 entries throws at that point.
 		/// </summary>
-		public static PhraseList[] m_lists;
 
 		#region Sops 
 

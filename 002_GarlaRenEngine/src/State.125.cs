@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using GarlaRen.Infrastructure;
 using GarlaRen.Engine.StateMachinery;
 
 namespace GarlaRen.Engine

@@ -5,7 +5,7 @@ namespace GarlaRen.Engine {
     /// Each method here builds and returns a new rule tree on every call; nothing is cached or
     /// shared, so callers can hold or change one tree without affecting another.
     /// </summary>
-    public class State {
+    public partial class State {
 
         /// <summary>
         /// Two alternative rules that share the fixed Word(51645) but place it differently: the

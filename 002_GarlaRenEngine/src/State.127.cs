@@ -6,7 +6,7 @@ namespace GarlaRen.Engine
 	/// Holds the rule set for this group as one static factory method. Nothing is cached here, so
 	/// every call builds a fresh tree of entries.
 	/// </summary>
-	public class State
+	public partial class State
 	{
 		/// <summary>
 		/// Returns a single OR whose branches are independent rules. Each rule is an AND that opens

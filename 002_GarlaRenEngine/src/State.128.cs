@@ -7,7 +7,7 @@ namespace GarlaRen.Engine
     /// callers. In each top-level AND, the last argument equals the id of the Replace or Cut that
     /// closes it, and nested ANDs pass -1. Keep these ids paired when editing.
     /// </summary>
-    public class State
+    public partial class State
     {
         /// <summary>
         /// There are two alternative rules, and each begins with Enabled(). The second rule marks

@@ -5,7 +5,7 @@ namespace GarlaRen.Engine
 	/// its root as a StateMachineEntry. Nothing is cached here, so every call allocates a new tree
 	/// and callers never share nodes between calls.
 	/// </summary>
-	public class State
+	public partial class State
 	{
 		/// <summary>
 		/// rg_sop_s2p62 returns an OR with a single AND branch. That branch begins with Enabled(),

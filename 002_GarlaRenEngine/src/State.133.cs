@@ -8,7 +8,7 @@ namespace GarlaRen.Engine
 	/// A branch that carries a Replace passes that Replace's first number instead, so keep the two
 	/// numbers equal when editing.
 	/// </summary>
-	public class State
+	public partial class State
 	{
 		/// <summary>
 		/// One branch, numbered 6350. Capture 4 is taken from the toBeVerb macro, but it is never

@@ -5,7 +5,7 @@ namespace GarlaRen.Engine
     /// <summary>
     /// State has no instance members; callers reach the table through the static field.
     /// </summary>
-    public class State
+    public partial class State
     {
         /// <summary>
         /// The 114 entries are reached only by array position, 0 through 113, so order carries

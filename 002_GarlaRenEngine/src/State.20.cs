@@ -1,12 +1,3 @@
-using Avalon.LinguisticToolkit.POS;
-using Avalon.LinguisticTools.English.Core.EntityObjects.EnglishWord;
-using Avalon.LinguisticToolkit.Sentence;
-using Avalon.LinguisticTools.English.Core.EntityObjects.EnglishSentence;
-using Avalon.LinguisticTools.Common.Core.EntityObjects.Sentence;
-using Avalon.LinguisticTools.Common.Core.EntityObjects.Paragraph;
-using Avalon.LinguisticTools.Common.Core.EntityObjects.Token;
-using Avalon.LinguisticTools.Common.Core.EntityObjects.Word;
-using Avalon.LinguisticTools.English.Core.EntityObjects.EnglishVerb;
 
 namespace GarlaRen.Engine
 {

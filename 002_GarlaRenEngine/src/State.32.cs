@@ -1,16 +1,14 @@
 using GarlaRen.Engine.StateMachinery;
 using GarlaRen.Engine;
-using GarlaRen.Extensions;
 
 namespace GarlaRen.Engine
 {
-    public class State
+    public partial class State
     {
 		/// <summary>
 		/// Shared by all the init_listNN routines; it must be allocated with at least 86 slots, and
 		/// slots 84 and 85 must hold a PhraseList before these run, or the Add calls fail.
 		/// </summary>
-		public static PhraseList[] m_lists;
 
         /// <summary>
         /// Fills list 84 with one-word phrases given by dictionary number.

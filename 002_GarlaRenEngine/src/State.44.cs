@@ -26,6 +26,7 @@ namespace GarlaRen.Engine
 			// this runs. If the slot is null, the first Add throws NullReferenceException and no
 			// entry is added.
 			GarlaRen.Engine.StateMachinery.PhraseList list = m_lists[ 112 ];
+			// The entries left as comments name word-type slots (Hyphen, Number, ...) that this engine's Word and PhraseList cannot match.
 			// The 1800s block runs from here to "eighteen twenty-two" and holds 91 entries. These
 			// are ten teens (ten through nineteen) and "eighteen hundred". Each decade from twenty
 			// to ninety adds 10 more: the bare decade, its hyphen-and-acronym variant and eight
@@ -41,7 +42,7 @@ namespace GarlaRen.Engine
 			// no such variant, and neither do the teens or the hundred form. Each variant sits
 			// directly after its bare decade. Eight decades in each of three blocks give 24 of
 			// these variants in all.
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen eighty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen eighty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			// Within each decade the unit forms run from two to nine. They are listed
 			// alphabetically (eight, five, four, nine, seven, six, three, two), not in numeric
 			// order. Worked example: "eighteen eighty-eight" is 1800 + 80 + 8 = 1888.
@@ -59,7 +60,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen eleven" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen fifteen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen fifty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen fifty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen fifty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen fifty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen fifty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen fifty-four" ) } );
@@ -69,7 +70,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen fifty-three" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen fifty-two" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen forty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen forty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen forty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen forty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen forty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen forty-four" ) } );
@@ -84,7 +85,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen hundred" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen nineteen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen ninety" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen ninety" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen ninety" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen ninety-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen ninety-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen ninety-four" ) } );
@@ -95,7 +96,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen ninety-two" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen seventeen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen seventy" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen seventy" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen seventy" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen seventy-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen seventy-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen seventy-four" ) } );
@@ -106,7 +107,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen seventy-two" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen sixteen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen sixty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen sixty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen sixty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen sixty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen sixty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen sixty-four" ) } );
@@ -118,7 +119,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen ten" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen thirteen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen thirty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen thirty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen thirty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen thirty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen thirty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen thirty-four" ) } );
@@ -129,7 +130,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen thirty-two" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen twelve" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen twenty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen twenty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen twenty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen twenty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen twenty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "eighteen twenty-four" ) } );
@@ -144,7 +145,7 @@ namespace GarlaRen.Engine
 			// over to the other.
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen eighteen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen eighty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen eighty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen eighty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen eighty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen eighty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen eighty-four" ) } );
@@ -156,7 +157,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen eleven" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen fifteen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen fifty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen fifty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen fifty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen fifty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen fifty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen fifty-four" ) } );
@@ -166,7 +167,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen fifty-three" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen fifty-two" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen forty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen forty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen forty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen forty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen forty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen forty-four" ) } );
@@ -181,7 +182,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen hundred" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen nineteen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen ninety" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen ninety" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen ninety" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen ninety-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen ninety-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen ninety-four" ) } );
@@ -192,7 +193,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen ninety-two" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen seventeen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen seventy" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen seventy" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen seventy" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen seventy-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen seventy-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen seventy-four" ) } );
@@ -203,7 +204,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen seventy-two" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen sixteen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen sixty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen sixty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen sixty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen sixty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen sixty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen sixty-four" ) } );
@@ -215,7 +216,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen ten" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen thirteen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen thirty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen thirty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen thirty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen thirty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen thirty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen thirty-four" ) } );
@@ -226,7 +227,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen thirty-two" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen twelve" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen twenty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen twenty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen twenty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen twenty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen twenty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "nineteen twenty-four" ) } );
@@ -244,7 +245,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand eighteen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand eighty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand eighty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand eighty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand eighty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand eighty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand eighty-four" ) } );
@@ -256,7 +257,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand eleven" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand fifteen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand fifty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand fifty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand fifty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand fifty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand fifty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand fifty-four" ) } );
@@ -269,7 +270,7 @@ namespace GarlaRen.Engine
 			// Alphabetical order puts this one after the fifties and before the forties.
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand forty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand forty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand forty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand forty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand forty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand forty-four" ) } );
@@ -283,7 +284,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand nine" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand nineteen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand ninety" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand ninety" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand ninety" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand ninety-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand ninety-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand ninety-four" ) } );
@@ -295,7 +296,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand seven" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand seventeen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand seventy" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand seventy" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand seventy" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand seventy-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand seventy-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand seventy-four" ) } );
@@ -307,7 +308,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand six" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand sixteen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand sixty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand sixty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand sixty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand sixty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand sixty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand sixty-four" ) } );
@@ -319,7 +320,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand ten" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand thirteen" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand thirty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand thirty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand thirty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand thirty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand thirty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand thirty-four" ) } );
@@ -331,7 +332,7 @@ namespace GarlaRen.Engine
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand three" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand twelve" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand twenty" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand twenty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand twenty" ), new GarlaRen.Engine.StateMachinery.Word( WordType.Hyphen ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand twenty-eight" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand twenty-five" ) } );
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand twenty-four" ) } );
@@ -345,36 +346,36 @@ namespace GarlaRen.Engine
 			// 2000 itself ("two thousand") breaks that order: it comes last, after "two thousand
 			// two" (2002), not at the head of the block.
 			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand" ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand" ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( "two thousand" ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
 			// From here on the patterns name word categories instead of text. Every one is three
 			// Words long: a leading WordType.No, then WordType.Plural, then one of nine
 			// categories. The nine are Preposition, Symbol, Unknown, Verb, Noun, NonmodelAcronym,
 			// Adverb, Adjective and Conjunction, in that order.
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Preposition ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Symbol ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Unknown ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Verb ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Noun ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Preposition ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Symbol ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Unknown ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Verb ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Noun ) } );
 			// NonmodelAcronym also ends every year variant above. Here it is only the third
 			// category after a plural, with no Hyphen between them.
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Adverb ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Adjective ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Conjunction ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Adverb ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Adjective ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.No ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Conjunction ) } );
 			// This block mirrors the WordType.No block with WordType.Number in the first slot. It
 			// uses the same nine categories in the same order. Only the source keeps the two
 			// blocks parallel. A category added to or removed from one block needs the same change
 			// in the other, or the two leading types will be paired with different third
 			// categories.
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Preposition ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Symbol ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Unknown ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Verb ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Noun ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Adverb ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Adjective ) } );
-			list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Conjunction ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Preposition ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Symbol ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Unknown ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Verb ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Noun ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.NonmodelAcronym ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Adverb ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Adjective ) } );
+			// list.Add( new GarlaRen.Engine.StateMachinery.Word[]{ new GarlaRen.Engine.StateMachinery.Word( WordType.Number ), new GarlaRen.Engine.StateMachinery.Word( WordType.Plural ), new GarlaRen.Engine.StateMachinery.Word( WordType.Conjunction ) } );
 		}
 		#endregion
 	#endregion

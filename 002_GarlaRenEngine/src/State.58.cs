@@ -1,6 +1,5 @@
 using System;
 using System.Text.RegularExpressions;
-using GarlaRen.Common;
 using GarlaRen.Engine.StateMachinery;
 
 namespace GarlaRen.Engine

@@ -8,7 +8,7 @@ namespace GarlaRen.Engine
     /// Holds the factory for this group of wordiness rules. Every call to rg_sop_s1p51 allocates a
     /// complete new entry tree, and no instance state is kept between calls.
     /// </summary>
-    public class State
+    public partial class State
     {
         /// <summary>
         /// The rule factory reads this array directly by index (m_lists[2], [3], [44] and [45]), so
@@ -18,7 +18,6 @@ namespace GarlaRen.Engine
         /// build time, so replacing an entry afterwards does not reach a tree that has already been
         /// built. The field is public and static, so every caller in the process shares one copy.
         /// </summary>
-        public static PhraseList[] m_lists;
 
         //Contraction
         public static StateMachineEntry rg_sop_s1p51()

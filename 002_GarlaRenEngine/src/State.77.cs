@@ -16,7 +16,7 @@ namespace GarlaRen.Engine
         public static StateMachineEntry rg_sop_s1p57()
         {
 
-            StateMachineEntry machine = new StateMachine.OR(
+            StateMachineEntry machine = new OR(
                 new AND(new StateMachineEntry[] {
                     new Enabled(),
                     new Word(52881),

@@ -7,7 +7,7 @@ namespace GarlaRen.Engine {
     /// whole rule set is data expressed as code. Any edit to a rule goes through this file and a
     /// rebuild; nothing here is read from outside at run time.
     /// </summary>
-    public class State {
+    public partial class State {
       /// <summary>
       /// Builds the full rule tree for this group on every call, since every node is created with
       /// new and nothing is cached, so two calls return two separate trees with no shared nodes. A

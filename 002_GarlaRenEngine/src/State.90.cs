@@ -7,7 +7,7 @@ namespace GarlaRen.Engine
   /// Delete) that takes a number and a string. Word codes are compared as they stand, so a changed
   /// code changes which phrase matches.
   /// </summary>
-  public class State
+  public partial class State
   {
     public static GarlaRen.Engine.StateMachinery.StateMachineEntry rg_sop_s1p80()
     {

@@ -17,7 +17,7 @@ namespace GarlaRen.Engine
             return new OR
             (
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new Word(98988),
                     new AND
@@ -28,16 +28,16 @@ namespace GarlaRen.Engine
                     ).Cut(),
                     new Noun(),
                     new Cut(934, "BwWd1qTJr92A8BSP/64Vmg==")
-                ), 934,
+                }, 934),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new Word(50064),
                     new Word(28578),
                     new Delete(998, "z7k2xZ7gVGeePbIs9LxaEA==")
-                ), 998,
+                }, 998),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new Word(98964).Cut(),
                     new OR
@@ -54,9 +54,9 @@ namespace GarlaRen.Engine
                         new Word(91897)
                     ),
                     new Cut(1281, "JqyFpqT76Gs5OGvDXLuX2g==")
-                ), 1281,
+                }, 1281),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new OR
                     (
@@ -69,9 +69,9 @@ namespace GarlaRen.Engine
                     new Macro("subjectivePronoun"),
                     new Word(61930).Not(),
                     new Cut(1287, "m4J9ek8HN9gx1pWOxu5uJQ==")
-                ), 1287,
+                }, 1287),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new Macro("objectivePronoun"),
                     new Word(98964).Cut(),
@@ -86,9 +86,9 @@ namespace GarlaRen.Engine
                         new CrossTenseVerb(86076)
                     ).Not(),
                     new Cut(1289, "gJkKB22Aa4ovRlv4Hgtnsg==")
-                ), 1289,
+                }, 1289),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new Verb(),
                     new Word(98964).Cut(),
@@ -158,9 +158,9 @@ namespace GarlaRen.Engine
                         new Word(99402)
                     ),
                     new Cut(1291, "qEyd8HWX3bRWlRSuiNJQrw==")
-                ), 1291,
+                }, 1291),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new Word(91493),
                     new Word(98964).Cut(),
@@ -175,9 +175,9 @@ namespace GarlaRen.Engine
                     ).Not(),
                     new Macro("startnp"),
                     new Cut(1323, "Gt/DHQWUCqh6yrTugurdDA==")
-                ), 1323,
+                }, 1323),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new OR
                     (
@@ -281,9 +281,9 @@ namespace GarlaRen.Engine
                     new Word(98964),
                     new Quote().Not(),
                     new Delete(1415, "EO0aioccPIaLzPtmE30D1Q==")
-                ), 1415,
+                }, 1415),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new AND
                     (
@@ -303,9 +303,9 @@ namespace GarlaRen.Engine
                     new Macro("nounPhrase"),
                     new Macro("verbPhrase"),
                     new Cut(1726, "6lW3U//Hl2q3Lv1QRsF0pw==")
-                ), 1726,
+                }, 1726),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new Word(32106),
                     new AND
@@ -314,9 +314,9 @@ namespace GarlaRen.Engine
                         new Word(71902)
                     ).Cut(),
                     new Cut(1869, "s0a4GyVftVrbR9sGd1FTig==")
-                ), 1869,
+                }, 1869),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new OR
                     (
@@ -343,9 +343,9 @@ namespace GarlaRen.Engine
                     new Replace(1963, "HitC9sEIubxPIwR055lgUw==",
                         new Word(49267)
                     )
-                ), 1963,
+                }, 1963),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new AND
                     (
@@ -354,9 +354,9 @@ namespace GarlaRen.Engine
                     ).Cut(),
                     new Word(99573),
                     new Cut(1965, "wXOVfyA8JgmvadvTGdAnCg==")
-                ), 1965,
+                }, 1965),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new AND
                     (
@@ -365,9 +365,9 @@ namespace GarlaRen.Engine
                     ).Cut(),
                     new Word(2181),
                     new Cut(1977, "hIXNI0w3rrdEsMAvClfYLQ==")
-                ), 1977,
+                }, 1977),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new AND
                     (
@@ -409,9 +409,9 @@ namespace GarlaRen.Engine
                         new Macro("modalNot")
                     ),
                     new Cut(1983, "ja1tdI7W1tLG+xHtcCegGg==")
-                ), 1983,
+                }, 1983),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new OR
                     (
@@ -431,9 +431,9 @@ namespace GarlaRen.Engine
                         new Element(1),
                         new Word(99281)
                     ))
-                ), 1984,
+                }, 1984),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new AND
                     (
@@ -459,9 +459,9 @@ namespace GarlaRen.Engine
                         new Word(23051)
                     ),
                     new Cut(2000, "pRl4db85LvERJIJKQ0YuzA==")
-                ), 2000,
+                }, 2000),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new Word(104605),
                     new AND
@@ -470,9 +470,9 @@ namespace GarlaRen.Engine
                         new Word(105567)
                     ).Cut(),
                     new Cut(2003, "e/1XLUv7PNauFwU8sMir9w==")
-                ), 2003,
+                }, 2003),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new AND
                     (
@@ -489,9 +489,9 @@ namespace GarlaRen.Engine
                     ).Cut(),
                     new Noun(),
                     new Cut(2440, "qdT5num5vJ+7ouMb+FLDZw==")
-                ), 2440,
+                }, 2440),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new Word(16),
                     new Word(23884),
@@ -500,9 +500,9 @@ namespace GarlaRen.Engine
                     new Replace(2641, "kIqrMhlZ9Fhn4kSvjbRT9g==",
                         new Word(102557)
                     )
-                ), 2641,
+                }, 2641),
                 new AND
-                (
+                (new StateMachineEntry[] {
                     new Enabled(),
                     new Word(53863).Cut(),
                     new OR
@@ -620,19 +620,19 @@ namespace GarlaRen.Engine
                         )
                     ),
                     new Cut(4166, "t+zpsSk9/IiMchWlIRjflg==")
-                ), 4166,
+                }, 4166),
                 new AND
-                (new Enabled(), new Word("tomreyes"), new Replace(9002, "pEYOU3MaHlA22VjkjWEsNQ==", new AND(
+                (new StateMachineEntry[] {new Enabled(), new Word("tomreyes"), new Replace(9002, "pEYOU3MaHlA22VjkjWEsNQ==", new AND(
                     new Word(110003),
                     new Word(79932)
-                ))), 9002,
+                ))}, 9002),
                 new AND
-                (new Enabled(), new Word("lukevance"), new Replace(9003, "X6Lw51GlflvsRnJ2GThoWA==", new AND(
+                (new StateMachineEntry[] {new Enabled(), new Word("lukevance"), new Replace(9003, "X6Lw51GlflvsRnJ2GThoWA==", new AND(
                     new Word(110003),
                     new Word(79932)
-                ))), 9003,
+                ))}, 9003),
                 new AND
-                (new Enabled(), new Word("neilharper"), new Replace(9004, "IWCkGcBap7QqgPr1Uw1AGw==", new AND(
+                (new StateMachineEntry[] {new Enabled(), new Word("neilharper"), new Replace(9004, "IWCkGcBap7QqgPr1Uw1AGw==", new AND(
                     new Word(86006),
                     new Word(98988),
                     new Word(110092),
@@ -642,8 +642,8 @@ namespace GarlaRen.Engine
                     new Word(7220),
                     new Word(16),
                     new Word(99891)
-                ))), 9004,
-                new AND(new Enabled(), new Word("rosabennett"), new Replace(9005, "q2VUYWcUEPEQUULw39A7EA==",
+                ))}, 9004),
+                new AND(new StateMachineEntry[] {new Enabled(), new Word("rosabennett"), new Replace(9005, "q2VUYWcUEPEQUULw39A7EA==",
                     new AND(
                         new Word(57464),
                         new Word(109733),
@@ -651,8 +651,8 @@ namespace GarlaRen.Engine
                         new Word(110817),
                         new Word(43354)
                     )
-                )), 9005,
-                new AND(new Enabled(), new Word("hugoserrano"), new Replace(9007, "KmWYTy5PiLwBPU7oGJSCDg==",
+                )}, 9005),
+                new AND(new StateMachineEntry[] {new Enabled(), new Word("hugoserrano"), new Replace(9007, "KmWYTy5PiLwBPU7oGJSCDg==",
                     new AND(
                         new Word(49029),
                         new Word(22787),
@@ -662,15 +662,15 @@ namespace GarlaRen.Engine
                         new Word(22793),
                         new Word(69263)
                     )
-                )), 9007,
-                new AND(new Enabled(), new Word("ellablake"), new Replace(9008, "wFFN9etHDrRp0150+iwnGw==",
+                )}, 9007),
+                new AND(new StateMachineEntry[] {new Enabled(), new Word("ellablake"), new Replace(9008, "wFFN9etHDrRp0150+iwnGw==",
                     new AND(
                         new Word(98988),
                         new Word(26059),
                         new Word(79382)
                     )
-                )), 9008,
-                new AND(new Enabled(), new Word("owenfarrell"), new Replace(9013, "oJk/xSB4bGH6aYj4MvTj8Q==",
+                )}, 9008),
+                new AND(new StateMachineEntry[] {new Enabled(), new Word("owenfarrell"), new Replace(9013, "oJk/xSB4bGH6aYj4MvTj8Q==",
                     new AND(
                         new Word(44253),
                         new Word(2181),
@@ -679,8 +679,8 @@ namespace GarlaRen.Engine
                         new Word(9),
                         new Word("owenfarrell")
                     )
-                )), 9013,
-                new AND(new Enabled(), new Word("claranovak"), new Replace(9018, "4cKxmuR3JflkM4t/othJVw==",
+                )}, 9013),
+                new AND(new StateMachineEntry[] {new Enabled(), new Word("claranovak"), new Replace(9018, "4cKxmuR3JflkM4t/othJVw==",
                     new AND(
                         new Word(55494),
                         new Word(52721),
@@ -691,8 +691,8 @@ namespace GarlaRen.Engine
                         new Word(33806),
                         new Word(10)
                     )
-                )), 9018,
-                new AND(new Enabled(), new Word("mayaholt"), new Replace(9020, "zro7e8NEUVcLZKJc9Eu5+g==",
+                )}, 9018),
+                new AND(new StateMachineEntry[] {new Enabled(), new Word("mayaholt"), new Replace(9020, "zro7e8NEUVcLZKJc9Eu5+g==",
                     new AND(
                         new Word(43194),
                         new Word(110024),
@@ -704,8 +704,7 @@ namespace GarlaRen.Engine
                         new Word(23558),
                         new Word(57446)
                     )
-                )), 9020
-            );
+                )}, 9020));
         }
 
         #endregion

@@ -6,7 +6,7 @@ namespace GarlaRen.Engine
     /// Holds the rule tree for this plugin as a single static factory method. The class has no
     /// state of its own.
     /// </summary>
-    public class State
+    public partial class State
     {
         #region Plugin Entry
 

@@ -2,11 +2,7 @@ namespace GarlaRen.Engine
 {
     using System.Xml.Schema;
     using System.Text.RegularExpressions;
-    using GarlaRen.Engine.Collections;
     using GarlaRen.Engine.StateMachinery;
-    using GarlaRen.CoreServices.NLP.Words.Conjugations;
-    using VT = GarlaRen.Engine.Dictionaries.VerbType;
-    using FD = GarlaRen.Engine.Dictionaries.FuzzyDictionary;
 
 
     /// <summary>
@@ -15,7 +11,7 @@ namespace GarlaRen.Engine
     /// match, and ends with a Replace or Cut. OR(x, new True()) makes x optional, and Not() makes a
     /// slot exclude the words it lists.
     /// </summary>
-    public class State
+    public partial class State
     {
 		/// <summary>
 		/// The first two slots are optional, so a run may start directly at Word(7220). The verb is
@@ -29,7 +25,7 @@ namespace GarlaRen.Engine
 			// are not in the rewording, so they drop out of the text.
 			var cond = new OR(
 				// OR1
-				new AND(
+				new AND(new StateMachineEntry[] {
 					new Enabled(),
 					// OR2
 					new OR(
@@ -52,11 +48,10 @@ namespace GarlaRen.Engine
 						new Word(10),
 						new Word(12)
 					).Capture(2),
-					new Replace(7948, "QciUGZMenpNWHSOmTCu2mQ==", new AND(
+					new Replace(7948, "QciUGZMenpNWHSOmTCu2mQ==", new AND(new StateMachineEntry[] {
 						new Element(1),
 						new Word(89934),
-						new Element(2), count : -1)), count : 7948
-				)
+						new Element(2)}, -1))}, 7948)
 			);
 			return cond;
 		}
@@ -68,7 +63,7 @@ namespace GarlaRen.Engine
 			// only Word(89934) and the Capture(1) word, so the four fixed words are removed.
 			var cond = new OR(
 				// OR1
-				new AND(
+				new AND(new StateMachineEntry[] {
 					new Enabled(),
 					new Word(7220),
 					new Word(98988),
@@ -88,10 +83,9 @@ namespace GarlaRen.Engine
 						new Punctuation(),
 						new PresentParticiple()
 					).Capture(1),
-					new Replace(3843, "Cbx7SXQzjDpM7OvDtNE2QA==", new AND(
+					new Replace(3843, "Cbx7SXQzjDpM7OvDtNE2QA==", new AND(new StateMachineEntry[] {
 						new Word(89934),
-						new Element(1), count : -1)), count : 3843
-				)
+						new Element(1)}, -1))}, 3843)
 			);
 			return cond;
 		}
@@ -103,17 +97,16 @@ namespace GarlaRen.Engine
 			// nested ANDs use count -1. Changing one number without the other breaks this pairing.
 			var cond = new OR(
 				// OR1
-				new AND(
+				new AND(new StateMachineEntry[] {
 					new Enabled(),
 					new Word(50064),
 					new Word(107237),
 					new Word(67897),
-					new Replace(2844, "7qVpR0SoMf9JQyXGU6zZbw==", new AND(
+					new Replace(2844, "7qVpR0SoMf9JQyXGU6zZbw==", new AND(new StateMachineEntry[] {
 						new Word(9772),
-						new Word(67897), count : -1)), count : 2844
-				),
+						new Word(67897)}, -1))}, 2844),
 				// OR2
-				new AND(
+				new AND(new StateMachineEntry[] {
 					new Enabled(),
 					// OR3
 					new OR(
@@ -128,12 +121,11 @@ namespace GarlaRen.Engine
 					new Word(7220),
 					new Word(67816),
 					new Word(109733),
-					new Replace(3826, "kkTdJsHizTlvCRwEaLJ7FA==", new AND(
+					new Replace(3826, "kkTdJsHizTlvCRwEaLJ7FA==", new AND(new StateMachineEntry[] {
 						new LocalMapUse(602, 1),
-						new Word(109733), count : -1)), count : 3826
-				),
+						new Word(109733)}, -1))}, 3826),
 				// OR4
-				new AND(
+				new AND(new StateMachineEntry[] {
 					new Enabled(),
 					// OR5
 					new OR(
@@ -149,59 +141,52 @@ namespace GarlaRen.Engine
 					new Word(23558),
 					new Word(67897),
 					new Currency().Capture(2),
-					new Replace(3838, "wuEwjfM/62YNmnVu9+mQQg==", new AND(
+					new Replace(3838, "wuEwjfM/62YNmnVu9+mQQg==", new AND(new StateMachineEntry[] {
 						new Element(1),
 						new Word(39520),
-						new Element(2), count : -1)), count : 3838
-				),
+						new Element(2)}, -1))}, 3838),
 				// OR7
-				new AND(
+				new AND(new StateMachineEntry[] {
 					new Enabled(),
 					new Macro("toBeVerb").Capture(1),
 					new Word(7220),
 					// OR8
 					new OR(
 						// AND1
-						new AND(
+						new AND(new StateMachineEntry[] {
 							// OR9
 							new OR(
 								new Word(16),
 								new Word(98988)
 							),
-							new Word(23558), count : -1
-						),
+							new Word(23558)}, -1),
 						// AND2
-						new AND(
+						new AND(new StateMachineEntry[] {
 							new Word(3981),
-							new Word(36361), count : -1
-						)
+							new Word(36361)}, -1)
 					),
 					new Word(67897),
 					new Currency().Capture(2),
-					new Replace(3839, "GKV1gb3NfaUNP21QqnPpBg==", new AND(
+					new Replace(3839, "GKV1gb3NfaUNP21QqnPpBg==", new AND(new StateMachineEntry[] {
 						new Function(100, new Word(23558), 1),
-						new Element(2), count : -1)), count : 3839
-				),
+						new Element(2)}, -1))}, 3839),
 				// OR10
-				new AND(
+				new AND(new StateMachineEntry[] {
 					new Enabled(),
 					// OR11
 					new OR(
 						// AND3
-						new AND(
+						new AND(new StateMachineEntry[] {
 							new Word(45709),
-							new Word(9941), count : -1
-						),
+							new Word(9941)}, -1),
 						// AND4
-						new AND(
+						new AND(new StateMachineEntry[] {
 							new Word(45591),
-							new Word(9941), count : -1
-						),
+							new Word(9941)}, -1),
 						// AND5
-						new AND(
+						new AND(new StateMachineEntry[] {
 							new Word(109456),
-							new Word(9623), count : -1
-						),
+							new Word(9623)}, -1),
 						new Word(52721),
 						new Word(6157),
 						new Word(3485)
@@ -226,21 +211,19 @@ namespace GarlaRen.Engine
 						new Word(22671),
 						new Word(24680),
 						// AND6
-						new AND(
+						new AND(new StateMachineEntry[] {
 							new Word(16608),
-							new Word(68247), count : -1
-						),
+							new Word(68247)}, -1),
 						new Word(93959),
 						new Word(71328),
 						new Word(42213),
 						new Word(39397)
 					).Not(),
 					new Infinitive().Capture(2),
-					new Replace(4144, "a5DWEzin91fUkyIleKXX5w==", new AND(
+					new Replace(4144, "a5DWEzin91fUkyIleKXX5w==", new AND(new StateMachineEntry[] {
 						new Word(109456),
 						new Element(1),
-						new Element(2), count : -1)), count : 4144
-				)
+						new Element(2)}, -1))}, 4144)
 			);
 			return cond;
 		}
@@ -259,7 +242,7 @@ namespace GarlaRen.Engine
 			// so renumbering one means updating both sides.
 			var cond = new OR(
 				// OR1
-				new AND(
+				new AND(new StateMachineEntry[] {
 					new Enabled(),
 					new Word(7220),
 					// OR2
@@ -282,12 +265,11 @@ namespace GarlaRen.Engine
 						new Word(8069),
 						new True()
 					),
-					new Replace(3814, "icfVR8hIHQ91uPqAA9a54Q==", new AND(
+					new Replace(3814, "icfVR8hIHQ91uPqAA9a54Q==", new AND(new StateMachineEntry[] {
 						new Word(37181),
-						new Word(8069), count : -1)), count : 3814
-				),
+						new Word(8069)}, -1))}, 3814),
 				// OR5
-				new AND(
+				new AND(new StateMachineEntry[] {
 					new Enabled(),
 					// OR6
 					new OR(
@@ -316,10 +298,9 @@ namespace GarlaRen.Engine
 					new Word(98988),
 					new Word(39632),
 					new Word(67897),
-					new Replace(3841, "dnKLjHdMdWAEEfo1SeTcvw==", new LocalMapUse(605, 1)), count : 3841
-				),
+					new Replace(3841, "dnKLjHdMdWAEEfo1SeTcvw==", new LocalMapUse(605, 1))}, 3841),
 				// OR8
-				new AND(
+				new AND(new StateMachineEntry[] {
 					new Enabled(),
 					// OR9
 					new OR(
@@ -332,61 +313,54 @@ namespace GarlaRen.Engine
 					// OR10
 					new OR(
 						// AND7
-						new AND(
+						new AND(new StateMachineEntry[] {
 							new Word(100172),
 							// OR11
 							new OR(
 								new Word(103777),
 								new Word(67016),
 								// AND8
-								new AND(
+								new AND(new StateMachineEntry[] {
 									new Word(75195),
-									new Word(69211), count : -1
-								),
+									new Word(69211)}, -1),
 								new Word(86076)
-							), count : -1
-						),
+							)}, -1),
 						// AND9
-						new AND(
+						new AND(new StateMachineEntry[] {
 							// OR12
 							new OR(
 								new Word(35844),
 								// AND10
-								new AND(
+								new AND(new StateMachineEntry[] {
 									new Word(98988),
-									new Word(110092), count : -1
-								),
+									new Word(110092)}, -1),
 								new Word(106069),
 								new Word(110813),
 								// AND11
-								new AND(
+								new AND(new StateMachineEntry[] {
 									// OR13
 									new OR(
 										new Word(99348),
 										new Word(98988)
 									),
-									new Word(23907), count : -1
-								)
+									new Word(23907)}, -1)
 							),
 							new Word(100172),
-							new Word(10173), count : -1
-						)
+							new Word(10173)}, -1)
 					).Not(),
-					new Replace(4399, "iFwsPOOXrTScXOwy0UOzMg==", new AND(
+					new Replace(4399, "iFwsPOOXrTScXOwy0UOzMg==", new AND(new StateMachineEntry[] {
 						new Element(1),
-						new Word(108184), count : -1)), count : 4399
-				),
+						new Word(108184)}, -1))}, 4399),
 				// OR14
-				new AND(
+				new AND(new StateMachineEntry[] {
 					new Enabled(),
 					// OR15
 					new OR(
 						new Word(52884),
 						// AND12
-						new AND(
+						new AND(new StateMachineEntry[] {
 							new Word(52881),
-							new Word(52721), count : -1
-						)
+							new Word(52721)}, -1)
 					),
 					new Word(82631),
 					new Word(110813).Not(),
@@ -395,7 +369,7 @@ namespace GarlaRen.Engine
 					new OR(
 						new Word(52881),
 						// AND13
-						new AND(
+						new AND(new StateMachineEntry[] {
 							// OR17
 							new OR(
 								// OR18
@@ -406,10 +380,9 @@ namespace GarlaRen.Engine
 								),
 								new True()
 							),
-							new Macro("simpleNoun"), count : -1
-						),
+							new Macro("simpleNoun")}, -1),
 						// AND14
-						new AND(
+						new AND(new StateMachineEntry[] {
 							// OR19
 							new OR(
 								new Word(99012),
@@ -426,10 +399,9 @@ namespace GarlaRen.Engine
 							new OR(
 								new SingularNoun(),
 								new PluralNoun()
-							), count : -1
-						),
+							)}, -1),
 						// AND15
-						new AND(
+						new AND(new StateMachineEntry[] {
 							// OR22
 							new OR(
 								new Article(),
@@ -440,11 +412,10 @@ namespace GarlaRen.Engine
 								new Adjective(),
 								new True()
 							),
-							new ProperNoun(), count : -1
-						),
+							new ProperNoun()}, -1),
 						new Macro("subjectivePronoun"),
 						// AND16
-						new AND(
+						new AND(new StateMachineEntry[] {
 							// OR24
 							new OR(
 								new Article(),
@@ -456,10 +427,9 @@ namespace GarlaRen.Engine
 								new True()
 							),
 							new SingularNoun(),
-							new Noun(), count : -1
-						),
+							new Noun()}, -1),
 						// AND17
-						new AND(
+						new AND(new StateMachineEntry[] {
 							// OR26
 							new OR(
 								// OR27
@@ -470,8 +440,7 @@ namespace GarlaRen.Engine
 								),
 								new True()
 							),
-							new Macro("nounPhrase"), count : -1
-						)
+							new Macro("nounPhrase")}, -1)
 					).Capture(1),
 					// OR28
 					new OR(
@@ -482,17 +451,16 @@ namespace GarlaRen.Engine
 					// OR29
 					new OR(
 						// AND18
-						new AND(
+						new AND(new StateMachineEntry[] {
 							// OR30
 							new OR(
 								new ThirdPersonSingular(),
 								new PresentPlural()
-							).Capture(2), count : -1
-						),
+							).Capture(2)}, -1),
 						// AND19
-						new AND(
+						new AND(new StateMachineEntry[] {
 							// AND20
-							new AND(
+							new AND(new StateMachineEntry[] {
 								// OR31
 								new OR(
 									new Word(66989),
@@ -502,19 +470,16 @@ namespace GarlaRen.Engine
 								new OR(
 									new Infinitive(),
 									new Word(84634)
-								), count : -1
-							).Capture(3), count : -1
-						)
+								)}, -1).Capture(3)}, -1)
 					),
-					new Replace(4880, "JpUuAtlhDVIaBaSMW0mi+A==", new AND(
+					new Replace(4880, "JpUuAtlhDVIaBaSMW0mi+A==", new AND(new StateMachineEntry[] {
 						new Element(1),
 						new Word(89250),
 						new Element(4),
 						new Function(200, new Element(2), -1),
-						new Element(3), count : -1)), count : 4880
-				),
+						new Element(3)}, -1))}, 4880),
 				// OR33
-				new AND(
+				new AND(new StateMachineEntry[] {
 					new Enabled(),
 					new Noun().Capture(1),
 					// OR34
@@ -526,22 +491,21 @@ namespace GarlaRen.Engine
 					// OR35
 					new OR(
 						// AND21
-						new AND(
+						new AND(new StateMachineEntry[] {
 							// OR36
 							new OR(
 								new Word(30933),
 								new Word(31020),
 								new Word(29190)
 							),
-							new Word(66989), count : -1
-						),
+							new Word(66989)}, -1),
 						new Word(31206),
 						new Word(31022),
 						new Word(29217)
 					),
 					new Word(45709),
 					// AND22
-					new AND(
+					new AND(new StateMachineEntry[] {
 						new Word(98988),
 						// OR37
 						new OR(
@@ -554,43 +518,37 @@ namespace GarlaRen.Engine
 							new Word(16036),
 							new Word(16049),
 							new Word(68580)
-						), count : -1
-					).Not(),
+						)}, -1).Not(),
 					new Macro("nounPhrase").Capture(2),
-					new Replace(5279, "iCDwMhuX9kOwfOf7y0UGKw==", new AND(
+					new Replace(5279, "iCDwMhuX9kOwfOf7y0UGKw==", new AND(new StateMachineEntry[] {
 						new Element(1),
 						new Word(109757),
-						new Element(2), count : -1)), count : 5279
-				),
+						new Element(2)}, -1))}, 5279),
 				// OR39
-				new AND(
+				new AND(new StateMachineEntry[] {
 					new Enabled(),
 					// AND23
-					new AND(
+					new AND(new StateMachineEntry[] {
 						new Word(56683),
 						// OR40
 						new OR(
 							new Word(4259),
 							new Word(68659)
-						), count : -1
-					).Cut(),
+						)}, -1).Cut(),
 					new Word(82917),
-					new Cut(5315, "AHjxHWK16OclP+UwdBwyIQ=="), count : 5315
-				),
+					new Cut(5315, "AHjxHWK16OclP+UwdBwyIQ==")}, 5315),
 				// OR41
-				new AND(
+				new AND(new StateMachineEntry[] {
 					new Enabled(),
 					new Word(88029),
 					// AND24
-					new AND(
+					new AND(new StateMachineEntry[] {
 						new Word(4259),
-						new Word(5290), count : -1
-					).Cut(),
+						new Word(5290)}, -1).Cut(),
 					new Word(40617),
-					new Cut(5491, "NC3O3DXWW/8POp92sa/gug=="), count : 5491
-				),
+					new Cut(5491, "NC3O3DXWW/8POp92sa/gug==")}, 5491),
 				// OR42
-				new AND(
+				new AND(new StateMachineEntry[] {
 					new Enabled(),
 					new Word(99348),
 					// OR43
@@ -612,15 +570,14 @@ namespace GarlaRen.Engine
 						new Word(68659)
 					).Capture(5),
 					new ThirdPersonSingular().Capture(6),
-					new Replace(6319, "dZEIMbt0Ms2AeHVzerdKdQ==", new AND(
+					new Replace(6319, "dZEIMbt0Ms2AeHVzerdKdQ==", new AND(new StateMachineEntry[] {
 						new Word(108532),
 						new Function(200, new Element(1), -1),
 						new Element(2),
 						new Function(200, new Element(3), -1),
 						new Element(4),
 						new Element(5),
-						new Function(200, new Element(6), -1), count : -1)), count : 6319
-				)
+						new Function(200, new Element(6), -1)}, -1))}, 6319)
 			);
 			return cond;
 		}

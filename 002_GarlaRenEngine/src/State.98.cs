@@ -7,7 +7,6 @@ namespace GarlaRen.Engine
         /// <summary>
         /// Stays null until init_SM1 runs, so code reading it must run after that call.
         /// </summary>
-        public static StateMachinery.NODE node1;
 
         /// <summary>
         /// Each call builds a new node from fresh calls to every rule method and replaces the

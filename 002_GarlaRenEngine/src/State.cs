@@ -34,7 +34,6 @@ namespace GarlaRen.Engine
         /// <summary>
         /// Null until assigned.
         /// </summary>
-        public static String[] m_listNames;
         public static GarlaRen.Engine.StateMachinery.LocalMap[] m_newLocalMap;
 
         #endregion

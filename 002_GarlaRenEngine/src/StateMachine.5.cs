@@ -260,9 +260,9 @@ namespace GarlaRen.Engine
             int param1Lowerbound = -1;
             int param1Upperbound = -1;
 
-            if (FunctionName.MAKE_SINGULAR == (FunctionName)node.Name
-                || FunctionName.MAKE_PLURAL == (FunctionName)node.Name
-                || FunctionName.MAKE_POSSESSIVE == (FunctionName)node.Name)
+            if (FunctionCall.GetSingular == (FunctionCall)node.Name
+                || FunctionCall.GetPlural == (FunctionCall)node.Name
+                || FunctionCall.GetPossessive == (FunctionCall)node.Name)
             {
                 if (NodeType.Element == node.Parameter1.Type)
                 {
@@ -320,9 +320,9 @@ namespace GarlaRen.Engine
                 return string.Empty;
             }
 
-            switch ((FunctionName)node.Name)
+            switch ((FunctionCall)node.Name)
             {
-                case FunctionName.CHANGE_TENSE:
+                case FunctionCall.MatchTense:
                     // The target tense is read from the verb matched by element Parameter2. An
                     // unmatched element yields empty text. If the first word is no verb, its
                     // nominalized noun form may be converted instead.
@@ -357,7 +357,7 @@ namespace GarlaRen.Engine
                     }
                     return null;
 
-                case FunctionName.CHANGE_TENSE_TO_VERB_AGREEMENT:
+                case FunctionCall.MatchNumber:
                     if (-1 != node.Parameter2)
                     {
                         if (-1 == m_numberLocationLower[node.Parameter2])
@@ -407,7 +407,7 @@ namespace GarlaRen.Engine
                     }
                     return null;
 
-                case FunctionName.CHANGE_ARTICLE:
+                case FunctionCall.MatchArticle:
                     if (-1 != node.Parameter2)
                     {
                         // Only "a" and "an" are recomputed, from the word in element Parameter2.
@@ -423,34 +423,34 @@ namespace GarlaRen.Engine
                     }
                     return lexer.EngineData.Dictionary[param1];
 
-                case FunctionName.CHANGE_POSSESSIVE:
+                case FunctionCall.MatchTenseNumber:
                     return null;
 
-                case FunctionName.CHANGE_TENSE_TO_INFINITIVE:
+                case FunctionCall.GetInfinitive:
                     return getVerbTense(param1, 0);
 
-                case FunctionName.CHANGE_TENSE_TO_3RD_PERSON_SINGULAR:
+                case FunctionCall.GetThirdPersonSingular:
                     return getVerbTense(param1, 1);
 
-                case FunctionName.CHANGE_TENSE_TO_PAST:
+                case FunctionCall.GetPastTense:
                     return getVerbTense(param1, 2);
 
-                case FunctionName.CHANGE_TENSE_TO_PAST_PARTICIPLE:
+                case FunctionCall.GetPastParticiple:
                     return getVerbTense(param1, 3);
 
-                case FunctionName.CHANGE_TENSE_TO_PRESENT_PARTICIPLE:
+                case FunctionCall.GetPresentParticiple:
                     return getVerbTense(param1, 4);
 
-                case FunctionName.CHANGE_TENSE_TO_FIRST_PERSON_SINGULAR:
+                case FunctionCall.GetFirstPersonSingular:
                     return getVerbTense(param1, 5);
 
-                case FunctionName.CHANGE_TENSE_TO_PRESENT_PLURAL:
+                case FunctionCall.GetPresentPlural:
                     return getVerbTense(param1, 6);
 
-                case FunctionName.CHANGE_TENSE_TO_PAST_PLURAL:
+                case FunctionCall.GetPastPlural:
                     return getVerbTense(param1, 7);
 
-                case FunctionName.CHANGE_TENSE_TO_ADVERB:
+                case FunctionCall.GetAdverb:
                     if (param1 > -1 && param1 < lexer.EngineData.AdjectiveToAdverb.Length)
                     {
                         int adverb = lexer.EngineData.AdjectiveToAdverb[param1];
@@ -461,7 +461,7 @@ namespace GarlaRen.Engine
                     }
                     return null;
 
-                case FunctionName.MAKE_SINGULAR:
+                case FunctionCall.GetSingular:
                     {
                         string result = this.getPhraseForNumber(param1Lowerbound, param1Upperbound, false, out string throwaway);
                         // The part of speech is read only for a single known word. A multi-word
@@ -554,7 +554,7 @@ namespace GarlaRen.Engine
                         return result;
                     }
 
-                case FunctionName.MAKE_PLURAL:
+                case FunctionCall.GetPlural:
                     {
                         string result = this.getPhraseForNumber(param1Lowerbound, param1Upperbound, false, out string throwaway);
                         PartOfSpeech partOfSpeech = (PartOfSpeech)((param1Lowerbound == param1Upperbound) && (m_sentence[param1Lowerbound].Word != -1)
@@ -611,7 +611,7 @@ namespace GarlaRen.Engine
                         return result;
                     }
 
-                case FunctionName.MAKE_POSSESSIVE:
+                case FunctionCall.GetPossessive:
                     {
                         string result = this.getPhraseForNumber(param1Lowerbound, param1Upperbound, false, out string throwaway);
                         PartOfSpeech partOfSpeech = PartOfSpeech.None;
@@ -674,7 +674,7 @@ namespace GarlaRen.Engine
                         return result;
                     }
 
-                case FunctionName.CHANGE_TO_SUBJECTIVE:
+                case FunctionCall.GetSubjective:
                     {
                         // The subjective and objective conversions try objective, possessive and
                         // reflexive forms (or subjective, possessive and reflexive), in that
@@ -707,7 +707,7 @@ namespace GarlaRen.Engine
                         return upperCaseString;
                     }
 
-                case FunctionName.CHANGE_TO_OBJECTIVE:
+                case FunctionCall.GetObjective:
                     {
                         string upperCaseString = lexer.EngineData.Dictionary[param1];
                         for (uint i = 0; i < PronounMap.SubjectiveToObjective.Length; i++)
@@ -735,7 +735,7 @@ namespace GarlaRen.Engine
                         return upperCaseString;
                     }
 
-                case FunctionName.THEY:
+                case FunctionCall.GetThirdPersonPlural:
                     {
                         string upperCaseString = lexer.EngineData.Dictionary[param1];
                         for (uint i = 0; i < PronounMap.ThirdPersonPlural.Length; i++)

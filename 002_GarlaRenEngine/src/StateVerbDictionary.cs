@@ -7,6 +7,11 @@ namespace GarlaRen.Engine
 {
     public partial class StateVerbDictionary
     {
+        /// <summary>
+        /// One row per verb, indexed by StateVerbNumber: the word ids of its eight forms.
+        /// </summary>
+        public static int[][] m_newVerb;
+
         private class StateVerb
         {
             public string Verb { get; set; }

@@ -29,7 +29,7 @@ namespace GarlaRen.Engine
          // numbered 1, and it reaches the rewrite only through the trailing 1 of Function(100,
          // Word(657), 1). Word(24324) and Word(100172) close the pattern and are not captured, so
          // they drop out of the rewrite.
-         contents[0] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[0] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.AND(
                new GarlaRen.Engine.StateMachinery.OR(
@@ -135,11 +135,11 @@ namespace GarlaRen.Engine
                   1
                )
             ))
-         ,1092);
+         }, 1092);
 
          // Only Word(3981) is captured. Word(68644) or Word(68628), and Word(59667), are matched
          // and then replaced by the fixed Word(49163) and Word(108514) placed after Element(1).
-         contents[1] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[1] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.Word(3981).Capture(1), // IN
             new GarlaRen.Engine.StateMachinery.OR(
@@ -155,7 +155,7 @@ namespace GarlaRen.Engine
                new GarlaRen.Engine.StateMachinery.Word(49163), // HELP
                new GarlaRen.Engine.StateMachinery.Word(108514) // RAISE
             ))
-         ,7309);
+         }, 7309);
 
          // The leading group is optional. It is either a word from the Word(99102) to Word(46500)
          // set, captured as 1, followed by an adverb captured as 2, or nothing through the True()
@@ -166,7 +166,7 @@ namespace GarlaRen.Engine
          // possessiveAdj macro, a possessive noun, Word(52881) or Word(99022) there stops the
          // rule. So does an optional adjective or participle followed by a plural noun and a
          // third-person-singular form.
-         contents[2] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[2] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.OR(
                new GarlaRen.Engine.StateMachinery.AND(
@@ -223,11 +223,11 @@ namespace GarlaRen.Engine
                new GarlaRen.Engine.StateMachinery.Element(2), // (2)
                new GarlaRen.Engine.StateMachinery.Word(91893) // ENJOY
             ))
-         ,7533);
+         }, 7533);
          
          // Word(59667) is matched but not captured, so it drops out. Capture 1 covers Word(67897)
          // plus the present participle, and the rewrite puts Word(108514) in front of it.
-         contents[3] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[3] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.Word(59667), // TO
             new GarlaRen.Engine.StateMachinery.AND(
@@ -241,10 +241,10 @@ namespace GarlaRen.Engine
                new GarlaRen.Engine.StateMachinery.Word(108514), // ENJOYING
                new GarlaRen.Engine.StateMachinery.Element(1) // (1)
             ))
-         ,7579);
+         }, 7579);
 
          // The same twenty-four nouns appear in four alternatives:
-         contents[4] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[4] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.Word(81680), // PROOF
             new GarlaRen.Engine.StateMachinery.Word(67897), // OF
@@ -388,13 +388,13 @@ namespace GarlaRen.Engine
                new GarlaRen.Engine.StateMachinery.Word(98988), // THE
                new GarlaRen.Engine.StateMachinery.Element(1) // (1) 
             ))
-         ,7719);
+         }, 7719);
 
          // Capture 1 is the opening word, one of Word(16), Word(98988), Word(99348) or
          // Word(98964), and it is kept as is. The optional Word(36990) is not captured, so it
          // never reaches the rewrite. Word(106526) and Word(87463) are replaced by Word(106535),
          // and Word(67897) is emitted fresh rather than copied.
-         contents[5] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[5] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.OR(
                new GarlaRen.Engine.StateMachinery.Word(16), // (2) A
@@ -418,7 +418,7 @@ namespace GarlaRen.Engine
                new GarlaRen.Engine.StateMachinery.Word(106535), // (2) YOUR
                new GarlaRen.Engine.StateMachinery.Word(67897) // (2) OF
             ))
-         ,8013);
+         }, 8013);
 
          // Word(41037) may appear before the verb, as capture 2, and after it, as capture 3. Each
          // is optional, so a match may set neither, one or both. The rewrite passes them through
@@ -427,7 +427,7 @@ namespace GarlaRen.Engine
          // end in Word(19566) or Word(19571). An optional article, an optional adjective and an
          // optional singular noun may stand before that word. Because Capture(4) wraps the whole
          // stretch, the article and modifiers travel with the noun into Element(4).
-         contents[6] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[6] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.OR(
                new GarlaRen.Engine.StateMachinery.Word(41037).Capture(2), // as
@@ -481,12 +481,12 @@ namespace GarlaRen.Engine
                ),
                new GarlaRen.Engine.StateMachinery.Element(4) // (4)
             ))
-         ,8144);
+         }, 8144);
 
          // Nothing is captured, so the rewrite is always the two fixed words Word(16) and
          // Word(83689), whatever text matched. The negated OR after Word(2056) holds the same
          // three alternatives as entry 8:
-         contents[7] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[7] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.Word(3981), // IN
             new GarlaRen.Engine.StateMachinery.Word(2056), // AN
@@ -550,12 +550,12 @@ namespace GarlaRen.Engine
                new GarlaRen.Engine.StateMachinery.Word(16), // (1) a IN *AN* AN
                new GarlaRen.Engine.StateMachinery.Word(83689) // (1) attempt
             ))
-         ,8229);
+         }, 8229);
 
          // The opening is Word(63610) followed by Word(2056), or Word(108555) alone. Replace takes
          // a single Word here rather than an AND, so the whole match becomes Word(83694),
          // whichever opening was taken. The negated exception block is the same as entry 7's.
-         contents[8] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[8] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.OR(
                new GarlaRen.Engine.StateMachinery.AND(
@@ -622,11 +622,11 @@ namespace GarlaRen.Engine
                8230, "bTNHaR+7Tp8qUDtQ3AaQuw==",
                new GarlaRen.Engine.StateMachinery.Word(83694) // ATTEMPT
             )
-         ,8230);
+         }, 8230);
 
          // The pattern is two mirrored halves joined by Word(4259) or Word(68659), which is
          // capture 2. Each half has four parts in order:
-         contents[9] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[9] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.OR(
                new GarlaRen.Engine.StateMachinery.Word(3981).Capture(4), // IN
@@ -678,13 +678,13 @@ namespace GarlaRen.Engine
                new GarlaRen.Engine.StateMachinery.Element(2), // (3)
                new GarlaRen.Engine.StateMachinery.Element(3) // (3)
             ))
-         ,8313);
+         }, 8313);
 
          // CrossTenseVerb(31819) is capture 1 and feeds the trailing 1 of Function(100,
          // Word(87119), 1). Word(31501) is matched and dropped, while Word(100172) is emitted
          // again as a fixed word. Capture 2 is an optional adverb plus a required verb, so the
          // rule needs a verb right after Word(100172) or after the adverb that follows it.
-         contents[10] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[10] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.CrossTenseVerb(31819).Capture(1), // CALLING
             new GarlaRen.Engine.StateMachinery.Word(31501), // FOR
@@ -708,7 +708,7 @@ namespace GarlaRen.Engine
                new GarlaRen.Engine.StateMachinery.Word(100172), // THAT
                new GarlaRen.Engine.StateMachinery.Element(2) // (2)
             ))
-         ,8431);
+         }, 8431);
 
          // Capture 1 is the determiner or possessive noun that opens the match. Capture 2 is set
          // only when an adjective sits between it and Word(69209). On the bare Word(69209) branch,
@@ -716,7 +716,7 @@ namespace GarlaRen.Engine
          // Word(69209) itself is matched but not captured, so the rewrite swaps it for
          // Word(82211). The negated OR forbids a determiner or objective pronoun right after
          // Word(69209), so the rule does not fire when one of them follows.
-         contents[11] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[11] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.OR(
                new GarlaRen.Engine.StateMachinery.Macro("determiner"),
@@ -741,7 +741,7 @@ namespace GarlaRen.Engine
                new GarlaRen.Engine.StateMachinery.Element(2), // (2)
                new GarlaRen.Engine.StateMachinery.Word(82211) // inside
             ))
-         ,9118);
+         }, 9118);
          
          // Two orders are matched. The first is Word(52721) or Word(6157) followed by Word(6223).
          // The second is Word(6223), then one of those two words, then an optional adverb in
@@ -752,7 +752,7 @@ namespace GarlaRen.Engine
          // Comparative forms of Word(108537). The rest of the list, the determiner block and the
          // two m_lists lookups are the same in all five entries. m_lists[23] and m_lists[97] are
          // looked up by position, so reordering m_lists changes what these five rules match.
-         contents[12] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[12] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.OR(
                new GarlaRen.Engine.StateMachinery.AND(
@@ -931,7 +931,7 @@ namespace GarlaRen.Engine
                new GarlaRen.Engine.StateMachinery.Word(9623), // to
                new GarlaRen.Engine.StateMachinery.Element(1) // (1)
             ))
-         ,9145);
+         }, 9145);
 
          // Capture 2 is one of seven words, Word(49032) through Word(99214). It is set only on the
          // first path, when it comes before Word(6223). A match through Word(52721) or Word(6157),
@@ -939,7 +939,7 @@ namespace GarlaRen.Engine
          // LocalMapUse(1254, 2) ahead of the fixed Word(61930) and Word(9623), then copies capture
          // 1 whole. Its word list is entry 12's without Word(95033), Word(95032) and the two forms
          // of Word(108537).
-         contents[13] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[13] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.OR(
                new GarlaRen.Engine.StateMachinery.AND(
@@ -1122,7 +1122,7 @@ namespace GarlaRen.Engine
                new GarlaRen.Engine.StateMachinery.Word(9623), // to
                new GarlaRen.Engine.StateMachinery.Element(1) // (1)
             ))
-         ,9146);
+         }, 9146);
 
          // Two orders are accepted. In the first, Word(6223) follows CrossTenseVerb(45709) and is
          // followed by a bare past participle in capture 2. In the second, Word(6223) comes before
@@ -1135,7 +1135,7 @@ namespace GarlaRen.Engine
          // is the determiner block and word list shared with entries 13, 15 and 16, and it is
          // carried whole as capture 1. Renumbering any of these four captures means changing the
          // Element calls to match.
-         contents[14] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[14] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.OR(
                new GarlaRen.Engine.StateMachinery.AND(
@@ -1309,14 +1309,14 @@ namespace GarlaRen.Engine
                new GarlaRen.Engine.StateMachinery.Element(3), // (3)
                new GarlaRen.Engine.StateMachinery.Element(1) // (1)
             ))
-         ,9148);
+         }, 9148);
 
          // Three orders of Word(6223) and a BE-form are accepted, and none of the opening words is
          // captured. The rewrite rebuilds that part from the fixed Word(61930), Word(66989) and
          // Word(45709), whichever order matched. Capture 2 is an optional adverb plus a required
          // past participle. The participle therefore always reaches the rewrite, and the adverb
          // does when present. Capture 1 is the shared tail and is copied after it.
-         contents[15] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[15] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.OR(
                new GarlaRen.Engine.StateMachinery.AND(
@@ -1510,14 +1510,14 @@ namespace GarlaRen.Engine
                new GarlaRen.Engine.StateMachinery.Element(2), // (2)
                new GarlaRen.Engine.StateMachinery.Element(1) // (1)
             ))
-         ,9149);
+         }, 9149);
 
          // Word(6223) is matched with Word(108292) or Word(108893) in either order. Only when
          // Word(6223) comes first may an adverb follow, captured as 2. Neither Word(6223) nor the
          // Word(108292) or Word(108893) slot is captured. The rewrite rebuilds the front from
          // Word(61930), Element(2), Word(45709) and Word(9941), so which of the two words matched
          // never reaches the output. Capture 1, the tail, is copied whole.
-         contents[16] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[16] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.OR(
                new GarlaRen.Engine.StateMachinery.AND(
@@ -1693,7 +1693,7 @@ namespace GarlaRen.Engine
                new GarlaRen.Engine.StateMachinery.Word(9941), // by
                new GarlaRen.Engine.StateMachinery.Element(1) // (1)
             ))
-         ,9150);
+         }, 9150);
 
          // After Word(6223), one of two branches must hold. The first captures Word(50405) or
          // Word(26947) as capture 2. The second first rules out the negated set of word classes
@@ -1703,7 +1703,7 @@ namespace GarlaRen.Engine
          // a word. Both go through Function(200), so the same template fits either path. The
          // negated list guards only the second branch; adding a word there narrows that branch and
          // leaves the first untouched.
-         contents[17] = new GarlaRen.Engine.StateMachinery.AND(
+         contents[17] = new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.StateMachinery.StateMachineEntry[] {
             new GarlaRen.Engine.StateMachinery.Enabled(),
             new GarlaRen.Engine.StateMachinery.Word(6223), // BE
             new GarlaRen.Engine.StateMachinery.OR(
@@ -1753,7 +1753,7 @@ namespace GarlaRen.Engine
                   new GarlaRen.Engine.StateMachinery.Element(1) // (1) 
                )
             ))
-         ,9152);
+         }, 9152);
 
          // The array is built afresh on every call, so each call returns a new rule tree with the
          // entries in index order.

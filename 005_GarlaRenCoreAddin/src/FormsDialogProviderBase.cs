@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using GarlaRen.Core.Addin.FastSpring;
 using GarlaRen.Core.Addin.Licensing;
 using GarlaRen.Core.Addin.Licensing.Crypto;
-using GarlaRen.Core.Addin.Ribbon;
 using GarlaRen.Core.Documents;
 
 namespace GarlaRen.Core.Addin

@@ -1,5 +1,4 @@
 using System.Diagnostics;
-using GarlaRen.Core.Licensing;
 
 
 namespace GarlaRen.Core.Addin

@@ -1,9 +1,6 @@
 using System;
 using System.Data.SQLite;
 using System.IO;
-using GarlaRen.Core.Addin.Logging;
-using GarlaRen.Core.Services;
-using GarlaRen.Core.Services.Logging;
 using GarlaRen.Engine;
 
 

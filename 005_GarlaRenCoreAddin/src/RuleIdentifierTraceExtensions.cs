@@ -1,9 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SQLite;
-using GarlaRen.Core.Logging;
-using GarlaRen.Core.Services;
-using GarlaRen.Core.Services.Logging;
 using GarlaRen.Engine;
 
 

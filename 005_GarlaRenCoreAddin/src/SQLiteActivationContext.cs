@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using GarlaRen.Core.Logging;
-using GarlaRen.Core.Services.Logging;
 
 
 namespace GarlaRen.Core.Addin

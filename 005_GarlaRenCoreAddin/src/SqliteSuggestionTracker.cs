@@ -1,8 +1,5 @@
 using System.Data;
 using System.Data.SQLite;
-using GarlaRen.Core.Logging;
-using GarlaRen.Core.Services;
-using GarlaRen.Core.Services.Logging;
 using GarlaRen.Engine;
 
 

@@ -1,10 +1,6 @@
 using System.Data;
 using System.Data.SQLite;
 using GarlaRen.Core.Documents;
-using GarlaRen.Core.Licensing;
-using GarlaRen.Core.Logging;
-using GarlaRen.Core.Services;
-using GarlaRen.Core.Services.Logging;
 using GarlaRen.Engine;
 
 

@@ -1,11 +1,8 @@
 using Microsoft.Win32;
 using GarlaRen.Core.Addin.Licensing;
 using GarlaRen.Core.Addin.Licensing.Crypto;
-using GarlaRen.Core.Data;
 using GarlaRen.Core.Documents;
-using GarlaRen.Core.Documents.Internal;
 using GarlaRen.Core.Injection;
-using GarlaRen.Core.References;
 
 
 namespace GarlaRen.Core.Addin

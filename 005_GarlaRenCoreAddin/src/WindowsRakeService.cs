@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using GarlaRen.Core.Documents;
 using GarlaRen.Core.Injection;
-using GarlaRen.Core.Logging;
-using GarlaRen.Core.Services.Documents;
 using GarlaRen.Engine;
 
 

@@ -7,15 +7,15 @@ namespace GarlaRen.Core.Addin
     public class AddToDoNotDisable : IApplicationEvents
     {
         /// <summary>
-        /// Maps each Outlook version to its Office registry folder. 2016, 2019 and 2021 all share
+        /// Maps each Outlook version to its Office registry folder. 2016, 2019 and 365 all share
         /// "16.0". Startup writes nothing for a version not listed here.
         /// </summary>
         private static readonly Dictionary<OutlookVersion, string> VersionMap = new Dictionary<OutlookVersion, string>
                                                                                {
-                                                                                   { OutlookVersion.Office2013, "15.0" },
-                                                                                   { OutlookVersion.Office2016, "16.0" },
-                                                                                   { OutlookVersion.Office2019, "16.0" },
-                                                                                   { OutlookVersion.Office2021, "16.0" }
+                                                                                   { OutlookVersion.Outlook2013, "15.0" },
+                                                                                   { OutlookVersion.Outlook2016, "16.0" },
+                                                                                   { OutlookVersion.Outlook2019, "16.0" },
+                                                                                   { OutlookVersion.Outlook365, "16.0" }
                                                                                };
 
         private const string DoNotDisableSubKeyFormat = @"SOFTWARE\Microsoft\Office\{0}\Outlook\Resiliency\DoNotDisableAddinList";

@@ -11,6 +11,8 @@ namespace GarlaRen.Core.Addin
     [ClassInterface(ClassInterfaceType.AutoDual)]
     public class WindowsOutlookRibbon : OutlookRibbon
     {
+        private readonly IImageProvider imageProvider;
+
         public WindowsOutlookRibbon(IMessageServiceProvider serviceProvider, IRibbonXmlLookup ribbonXmlLookup, ILicenseStatus license, IOutlookView outlookView, IResourceProvider resourceProvider, IConfigurationOptions configuration, IUpdateLocator updateLocator, IWindowProvider windowProvider, IImageProvider imageProvider) 
             : base(serviceProvider, ribbonXmlLookup, license, outlookView, resourceProvider, configuration, updateLocator, windowProvider)
         {

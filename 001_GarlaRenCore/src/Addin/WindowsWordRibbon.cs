@@ -8,6 +8,9 @@ namespace GarlaRen.Core.Addin
 	[ClassInterface(ClassInterfaceType.AutoDual)]
 	public partial class WindowsWordRibbon : WordRibbon
 	{
+		private readonly IImageProvider imageProvider;
+		private readonly ISuggestionMode suggestionMode;
+
 		public WindowsWordRibbon(IWordServiceProvider serviceProvider, IRibbonXmlLookup ribbonXmlLookup,
 				ILicenseStatus license, IWordView wordView, IResourceProvider resourceProvider,
 				IConfigurationOptions configuration, IUpdateLocator updateLocator, 

@@ -1,5 +1,4 @@
 using GarlaRen.Core.Addin.Licensing;
-using GarlaRen.Core.Interop.Windows.Storage;
 using GarlaRen.Core.Word;
 
 namespace GarlaRen.Core.Addin

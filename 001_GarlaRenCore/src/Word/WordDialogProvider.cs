@@ -9,7 +9,7 @@ namespace GarlaRen.Core.Word
         private readonly Addin.WordVersion version;
 
         public WordDialogProvider(Addin.IConfigurationOptions configuration, Addin.IExternalResourceProvider externalResources, Addin.IResourceProvider resourceProvider, Addin.IVersionInfo versionInfo, ICryptoLicenseController controller, ILicenseServerData licenseServerData, Addin.WordVersion version)
-            : base(configuration, externalResources, resourceProvider, versionInfo, controller, licenseServerData, Addin.ProductType.None)
+            : base(configuration, externalResources, resourceProvider, versionInfo, controller, licenseServerData, Addin.ProductType.Word)
         {
             this.version = version;
         }
@@ -23,6 +23,11 @@ namespace GarlaRen.Core.Word
         protected override System.Drawing.Size GetPurchaseDialogSize()
         {
             return new System.Drawing.Size(863, 795);
+        }
+
+        protected override System.Drawing.Image GetWelcomeImage(string key)
+        {
+            return (System.Drawing.Image)Properties.Resources.ResourceManager.GetObject(key);
         }
 
         /// <summary>

@@ -86,7 +86,7 @@ namespace GarlaRen.Engine.LexerRules {
                                                 ? PartOfSpeech.None
                                                 : lexer.EngineData.PartsOfSpeech[searchResult]) | PartOfSpeech.Adjective,
                                             WordType.Possessive,
-                                            assumeNumber: true);
+                                            isPlural: true);
                                     }
                                 }
                             }
@@ -107,7 +107,7 @@ namespace GarlaRen.Engine.LexerRules {
                                                 ? PartOfSpeech.None
                                                 : lexer.EngineData.PartsOfSpeech[searchResult]) | PartOfSpeech.Adjective,
                                             WordType.Possessive,
-                                            assumeNumber: true);
+                                            isPlural: true);
                                     }
                                 }
                             }
@@ -128,7 +128,7 @@ namespace GarlaRen.Engine.LexerRules {
                                             ? PartOfSpeech.None
                                             : lexer.EngineData.PartsOfSpeech[searchResult]) | PartOfSpeech.Adjective,
                                         WordType.Possessive,
-                                        assumeNumber: true);
+                                        isPlural: true);
                                 }
                             }
 
@@ -145,7 +145,7 @@ namespace GarlaRen.Engine.LexerRules {
                                         (searchResult == -1 ? PartOfSpeech.None :
                                          lexer.EngineData.PartsOfSpeech[searchResult]) | PartOfSpeech.Adjective,
                                         WordType.Possessive,
-                                        assumeNumber: true);
+                                        isPlural: true);
                                 }
                             }
 
@@ -200,7 +200,7 @@ namespace GarlaRen.Engine.LexerRules {
                         searchResult,
                         rawInput[index],
                         lexer.EngineData.PartsOfSpeech[searchResult],
-                        adjectiveType: AdjectiveType.Superlative);
+                        adjectiveCase: AdjectiveType.Superlative);
                 }
             }
             return null;
@@ -292,7 +292,7 @@ namespace GarlaRen.Engine.LexerRules {
                 partOfSpeech = partOfSpeech & ~PartOfSpeech.SingularNoun | PartOfSpeech.PluralNoun;
             }
 
-            return new LexerRuleResult(wordPosition, ii, searchResult, inputSet, partOfSpeech, assumeNumber: true);
+            return new LexerRuleResult(wordPosition, ii, searchResult, inputSet, partOfSpeech, isPlural: true);
         }
 
         #endregion
@@ -332,7 +332,7 @@ namespace GarlaRen.Engine.LexerRules {
 
                 // the number portion of a currency looks like a date.(e.g. 1.99 = January 1, 1999)
                 // set out the possible types to prevent the date detector from misidentifying a number
-                return new LexerRuleResult(wordPosition, totalIndex, -1, sCurrency, PartOfSpeech.SingularNoun | PartOfSpeech.Adjective, WordType.Currency, index: index - totalIndex + 1);
+                return new LexerRuleResult(wordPosition, totalIndex, -1, sCurrency, PartOfSpeech.SingularNoun | PartOfSpeech.Adjective, WordType.Currency, wordsConsumed: index - totalIndex + 1);
             }
             return null;
         }
@@ -384,7 +384,7 @@ namespace GarlaRen.Engine.LexerRules {
                         rawInput[index] + " " + rawInput[index + 1] + (hasComma ? ", " + rawInput[index + 3] : " " + rawInput[index + 2]),
                         PartOfSpeech.SingularNoun | PartOfSpeech.ProperNoun | PartOfSpeech.Adjective,
                         WordType.Date,
-                        index: hasComma ? 4 : 3);
+                        wordsConsumed: hasComma ? 4 : 3);
                 }
                 return null;
         }
@@ -468,7 +468,7 @@ namespace GarlaRen.Engine.LexerRules {
                                     intBuilder.Append(rawInput[++index]);
                                     intBuilder.Append(rawInput[++index]);
                             }
-                            // index: is the total number of tokens consumed from totalIndex.
+                            // wordsConsumed: is the total number of tokens consumed from totalIndex.
                             return new LexerRuleResult(
                                 wordPosition,
                                 totalIndex,
@@ -476,7 +476,7 @@ namespace GarlaRen.Engine.LexerRules {
                                 intBuilder.ToString(),
                                 PartOfSpeech.SingularNoun | PartOfSpeech.Adjective,
                                 WordType.WrittenInteger,
-                                index: index - totalIndex + 1);
+                                wordsConsumed: index - totalIndex + 1);
                     }
                     // A single number word keeps any dictionary part of speech and also gains
                     // Adjective and SingularNoun.

@@ -17,6 +17,10 @@ namespace GarlaRen.Engine.StateMachinery
             Vector = nodes;
         }
 
+        public AND(params StateMachineEntry[] nodes) : this(nodes, -1)
+        {
+        }
+
         public StateMachineEntry[] Vector { get; }
 
         public int RuleNumber { get; }

@@ -12,6 +12,13 @@ namespace GarlaRen.Engine.StateMachinery
 			Word = word;
 		}
 
+		/// <summary>
+		/// Takes the unsigned id literals (e.g. 34220U) that some rule files use.
+		/// </summary>
+		public CrossTenseVerb(uint word) : this((int)word)
+		{
+		}
+
 		public int Word { get; }
 	}
 }

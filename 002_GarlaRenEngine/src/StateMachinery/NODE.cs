@@ -6,7 +6,7 @@ namespace GarlaRen.Engine.StateMachinery
     /// </summary>
     public class NODE : StateMachineEntry
     {
-        public NODE(StateMachineEntry[] list) : base(NodeType.NODE)
+        public NODE(params StateMachineEntry[] list) : base(NodeType.NODE)
         {
             List = list;
         }

@@ -7,7 +7,7 @@ namespace GarlaRen.Engine.StateMachinery
     /// </summary>
     public class OR : StateMachineEntry
     {
-        public OR(StateMachineEntry[] nodes) : base(NodeType.OR)
+        public OR(params StateMachineEntry[] nodes) : base(NodeType.OR)
         {
             Vector = nodes;
         }

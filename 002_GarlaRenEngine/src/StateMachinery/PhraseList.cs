@@ -35,7 +35,7 @@ namespace GarlaRen.Engine.StateMachinery
 		/// If the phrase is empty, the root itself gets marked, and every later lookup then
 		/// matches.
 		/// </summary>
-		public void Add(Word[] phrase)
+		public void Add(params Word[] phrase)
 		{
 			var self = this;
 

@@ -48,9 +48,9 @@ namespace GarlaRen.Engine.StateMachinery
             return this;
         }
 
-        public StateMachineEntry Capture(int number)
+        public StateMachineEntry Capture(int captureVariableIndex)
         {
-            Number = number;
+            Number = captureVariableIndex;
             return this;
         }
 

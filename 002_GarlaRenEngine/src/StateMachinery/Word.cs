@@ -21,6 +21,13 @@ namespace GarlaRen.Engine.StateMachinery
         }
 
         /// <summary>
+        /// Takes the unsigned id literals (e.g. 4259U) that some rule files use.
+        /// </summary>
+        public Word(uint word) : this((int)word)
+        {
+        }
+
+        /// <summary>
         /// ID -1 marks a string word. PhraseList relies on this to route the word into its
         /// string-keyed branch.
         /// </summary>

@@ -21,5 +21,6 @@ namespace GarlaRen.Engine.StateMachinery
         Currency = 0x00001000 >> 2,
         CheckWord = 0x00000800,
         Percentage = 0x00001000,
+        Contraction = 0x00002000,
     }
 }

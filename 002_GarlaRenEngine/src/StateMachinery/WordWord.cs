@@ -22,8 +22,8 @@ namespace GarlaRen.Engine.StateMachinery
             WordStringTrim = wordString.Trim();
             PartOfSpeech = partOfSpeech;
             // When no type is given, a word without an id (-1) becomes CheckWord and any other
-            // word becomes PhaseList.
-            WordType = wordType ?? ((Word == -1) ? WordType.CheckWord : WordType.PhaseList);
+            // word becomes InternalWord.
+            WordType = wordType ?? ((Word == -1) ? WordType.CheckWord : WordType.InternalWord);
             IsNegative = isNegative;
             IsPlural = isPlural;
             Case = adjectiveCase;

@@ -84,7 +84,7 @@ namespace GarlaRen.Core.Addin
 
                 // The transaction stays open for the whole analysis, the language change included,
                 // and closes on every return inside.
-                using (document.CreateOperationTransaction(DocumentOperation.AnalyzeReadability))
+                using (document.CreateOperationTransaction(DocumentOperation.ShowReadability))
                 {
                     var operation = serviceProvider.GetReadabilityStatistics(context);
                     bool checkedLanguage = false;

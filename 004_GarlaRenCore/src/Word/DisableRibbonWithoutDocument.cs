@@ -19,6 +19,16 @@ namespace GarlaRen.Core.Word
             this.events = events;
         }
 
+        public void Startup()
+        {
+            events.Subscribe(application, "DocumentChange", new Microsoft.Office.Interop.Word.ApplicationEvents4_DocumentChangeEventHandler(DocumentChange), () => application.DocumentChange += DocumentChange);
+        }
+
+        public void Shutdown()
+        {
+            events.Unsubscribe(application, "DocumentChange", new Microsoft.Office.Interop.Word.ApplicationEvents4_DocumentChangeEventHandler(DocumentChange), () => application.DocumentChange -= DocumentChange);
+        }
+
         #pragma warning disable 169
         private void DocumentChange()
         {

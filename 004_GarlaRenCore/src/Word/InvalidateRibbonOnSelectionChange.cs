@@ -19,6 +19,16 @@ namespace GarlaRen.Core.Word
             this.events = events;
         }
 
+        public void Startup()
+        {
+            events.Subscribe(application, "WindowSelectionChange", new Microsoft.Office.Interop.Word.ApplicationEvents4_WindowSelectionChangeEventHandler(WindowSelectionChange), () => application.WindowSelectionChange += WindowSelectionChange);
+        }
+
+        public void Shutdown()
+        {
+            events.Unsubscribe(application, "WindowSelectionChange", new Microsoft.Office.Interop.Word.ApplicationEvents4_WindowSelectionChangeEventHandler(WindowSelectionChange), () => application.WindowSelectionChange -= WindowSelectionChange);
+        }
+
         /// <summary>
         /// Name and signature match the application's WindowSelectionChange event.
         /// </summary>

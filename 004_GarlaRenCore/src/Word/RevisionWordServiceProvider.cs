@@ -30,10 +30,10 @@ namespace GarlaRen.Core.Word
                 case WordVersion.Word2010:
                     document.ActiveWindow.View.RevisionsMode = Microsoft.Office.Interop.Word.WdRevisionsMode.wdInLineRevisions;
                     break;
-                case WordVersion.Word2011:
+                case WordVersion.Word2016:
                 case WordVersion.Word2013:
-                case WordVersion.Word2014:
-                case WordVersion.Word2015:
+                case WordVersion.Word2019:
+                case WordVersion.Word365:
                     document.ActiveWindow.View.RevisionsMode = Microsoft.Office.Interop.Word.WdRevisionsMode.wdInLineRevisions;
                     document.ActiveWindow.View.RevisionsFilter.Markup = Microsoft.Office.Interop.Word.WdRevisionsMarkup.wdRevisionsMarkupAll;
                     break;

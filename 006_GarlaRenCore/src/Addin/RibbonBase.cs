@@ -868,7 +868,7 @@ namespace GarlaRen.Core.Addin {
                 }
             }
             catch( Exception e ) {
-                Logging.write_Log( Logging.Category.Error, e.ToString() );
+                Logging.write_Log( Logging.ERROR, e.ToString() );
                 statistics = null;
                 return false;
             }

@@ -247,7 +247,7 @@ namespace GarlaRen.Core.Documents
         private IEnumerable<ISuggestion> GenerateSuggestions()
         {
             generateSuggestions.Start();
-            IEnumerable<ISuggestion> suggestions = engine.GenerateSuggestion(productType);
+            IEnumerable<ISuggestion> suggestions = engine.GenerateSuggestionParallel(productType);
 
             generateSuggestions.Stop();
             return suggestions;

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using GarlaRen.Engine;
+using GarlaRen.Core.Addin;
 using GarlaRen.Core.Injection;
 
 namespace GarlaRen.Core.Documents
@@ -36,7 +37,7 @@ namespace GarlaRen.Core.Documents
         public IRakeOperation Rake()
         {
             var rakeContext = new RakeOperationContext(document.SelectedRange, CreateSuggestion, sentenceFilter.FilterSentences(document.SelectedRange.Sentences), 
-                document.CreateOperationTransaction(DocumentOperation.Rake), document.TransformSynchronizer, 1);
+                document.CreateOperationTransaction(DocumentOperation.Rake), document.TransformSynchronizer, ProductType);
 
             // The selection is cleared only after the range and its sentences have been captured.
             document.ClearSelection();

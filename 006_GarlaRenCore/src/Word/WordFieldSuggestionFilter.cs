@@ -41,9 +41,9 @@ namespace GarlaRen.Core.Word
 			bool suggestSafeToCalculateIndicies = true;
 			foreach (IAction action in actions)
 			{
-				// Only actions of type Suggestion are checked; other actions may cover fields
+				// Only Delete actions are checked; other actions may cover fields
 				// without removing the suggestion.
-				if (action.Type == ActionType.Suggestion && ActionCoversField(words, action))
+				if (action.Type == ActionType.Delete && ActionCoversField(words, action))
 				{
 					suggestSafeToCalculateIndicies = false;
 					break;

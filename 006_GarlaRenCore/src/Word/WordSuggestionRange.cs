@@ -1,3 +1,4 @@
+using GarlaRen.Core.Documents;
 using GarlaRen.Core.Injection;
 
 using Microsoft.Office.Interop.Word;

@@ -1,8 +1,4 @@
 using System;
-using GarlaRen.Core.Job;
-using GarlaRen.Core.Services;
-using GarlaRen.Core.Logging;
-using GarlaRen.Core.Services.Logging;
 
 
 namespace GarlaRen.Core.Addin.Licensing.Crypto

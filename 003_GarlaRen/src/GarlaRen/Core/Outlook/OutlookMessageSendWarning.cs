@@ -23,6 +23,16 @@ namespace GarlaRen.Core.Outlook
             this.application = application;
         }
 
+        public void Startup()
+        {
+            application.ItemSend += ItemSend;
+        }
+
+        public void Shutdown()
+        {
+            application.ItemSend -= ItemSend;
+        }
+
         /// <summary>
         /// Leaving cancel unchanged lets the send go ahead; setting it to true stops it.
         /// </summary>

@@ -13,10 +13,11 @@ namespace GarlaRen.Core.Outlook
     public partial class OutlookMessageServiceProvider : IMessageServiceProvider
     {
         /// <summary>
-        /// The Word document builder field is declared in another part of this partial class; this
-        /// one only turns an Outlook context into a mail item source.
+        /// The Word document builder field is declared below; this one only turns an Outlook
+        /// context into a mail item source.
         /// </summary>
         private readonly IBuilder<IMailItemSource, OutlookApplicationContext> mailItemSourceBuilder;
+        private readonly IBuilder<WordDocumentWrapper, WordDocumentContext> documentBuilder;
 
         /// <summary>
         /// Constructs a service provider using the provided source and builder dependencies.

@@ -9,8 +9,8 @@ namespace GarlaRen.Core.Outlook
     public partial class WordMessageDocumentBounds : IDocumentBounds
     {
         /// <summary>
-        /// Bookmark name referenced by GetRangeToSignature in another part of this partial class;
-        /// it must match the name the mail editor gives the signature.
+        /// Bookmark name referenced by GetRangeToSignature; it must match the name the mail
+        /// editor gives the signature.
         /// </summary>
         private const string SignatureBookmarkName = "_MailAutoSig";
 
@@ -35,6 +35,22 @@ namespace GarlaRen.Core.Outlook
             }
         }
 
+
+        /// <summary>
+        /// Returns the range from the start of the document up to the signature bookmark, or null
+        /// if the message has no signature.
+        /// </summary>
+        private Range GetRangeToSignature()
+        {
+            if (!document.Bookmarks.Exists(SignatureBookmarkName))
+                return null;
+
+            object name = SignatureBookmarkName;
+            var range = document.Bookmarks.Item(ref name).Range;
+            range.End = range.Start;
+            range.Start = 0;
+            return range;
+        }
 
         /// <summary>
         /// Returns the range from the start of the document up to the first paragraph that has a

@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using GarlaRen.Core.Addin;
+using GarlaRen.Core.Addin.Licensing;
 using GarlaRen.Core.Addin.Licensing.Crypto;
 using OutlookInterop = Microsoft.Office.Interop.Outlook;
 
@@ -11,7 +12,7 @@ namespace GarlaRen.Core.Outlook
         private readonly OutlookVersion version;
 
         public OutlookDialogProvider(IConfigurationOptions configuration, IExternalResourceProvider externalResources, IResourceProvider resourceProvider, IVersionInfo versionInfo, ICryptoLicenseController controller, ILicenseServerData licenseServerData, OutlookVersion version)
-            : base(configuration, externalResources, resourceProvider, versionInfo, controller, licenseServerData, ProductType.Messaging)
+            : base(configuration, externalResources, resourceProvider, versionInfo, controller, licenseServerData, ProductType.Outlook)
         {
             this.version = version;
         }
@@ -46,6 +47,11 @@ namespace GarlaRen.Core.Outlook
         protected override Size GetPurchaseDialogSize()
         {
             return new Size(862, 915);
+        }
+
+        protected override Image GetWelcomeImage(string key)
+        {
+            return (Image)Properties.Resources.ResourceManager.GetObject(key);
         }
     }
 }
