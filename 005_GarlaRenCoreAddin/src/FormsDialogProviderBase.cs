@@ -62,18 +62,18 @@ namespace GarlaRen.Core.Addin
             var expiringDialog = new LicenseExpirationDialog(resources, daysRemaining,
                 configuration.SuggestionsAccepted);
 
-            // OK maps to OK and Yes to Enter. Any other result, including closing the window, maps
-            // to Cancel.
+            // OK maps to Purchase and Yes to GoToWebsite. Any other result, including closing the
+            // window, maps to Closed.
             switch (expiringDialog.ShowDialog(ownerWindow as IWin32Window))
             {
                 case DialogResult.OK:
-                    return LicenseDialogResult.OK;
+                    return LicenseDialogResult.Purchase;
 
                 case DialogResult.Yes:
-                    return LicenseDialogResult.Enter;
+                    return LicenseDialogResult.GoToWebsite;
 
                 default:
-                    return LicenseDialogResult.Cancel;
+                    return LicenseDialogResult.Closed;
             }
         }
 
@@ -85,13 +85,13 @@ namespace GarlaRen.Core.Addin
             switch (expiredDialog.ShowDialog(ownerWindow as IWin32Window))
             {
                 case DialogResult.OK:
-                    return LicenseDialogResult.OK;
+                    return LicenseDialogResult.Purchase;
 
                 case DialogResult.Yes:
-                    return LicenseDialogResult.Enter;
+                    return LicenseDialogResult.GoToWebsite;
 
                 default:
-                    return LicenseDialogResult.Cancel;
+                    return LicenseDialogResult.Closed;
             }
         }
 

@@ -27,7 +27,7 @@ namespace GarlaRen.Core.Addin
         public FormsTaskDialog(string title, string mainInstruction, string content, string firstCommandLink, string secondCommandLink)
             : this(title, mainInstruction, content, SystemIcons.Exclamation, SystemSounds.Exclamation)
         {
-            TaskDialogResult = TaskDialogResult.OK;
+            TaskDialogResult = TaskDialogResult.FirstButton;
 
             this.firstCommandLink.Visible = true;
             this.firstCommandLink.Text = firstCommandLink;
@@ -57,7 +57,7 @@ namespace GarlaRen.Core.Addin
             string secondCommandLink, string thirdCommandLink)
             : this(title, mainInstruction, content, SystemIcons.Exclamation, SystemSounds.Exclamation)
         {
-            TaskDialogResult = TaskDialogResult.OK;
+            TaskDialogResult = TaskDialogResult.FirstButton;
 
             this.firstCommandLink.Visible = true;
             this.firstCommandLink.Text = firstCommandLink;
@@ -84,7 +84,7 @@ namespace GarlaRen.Core.Addin
         public FormsTaskDialog(string title, string content)
             : this(title, string.Empty, content, SystemIcons.Information, null)
         {
-            TaskDialogResult = TaskDialogResult.OK;
+            TaskDialogResult = TaskDialogResult.FirstButton;
 
             mainInstruction.Visible = false;
 
@@ -107,7 +107,7 @@ namespace GarlaRen.Core.Addin
         public FormsTaskDialog(string title, string mainInstruction, string content)
             : this(title, mainInstruction, content, SystemIcons.Information, null)
         {
-            TaskDialogResult = TaskDialogResult.OK;
+            TaskDialogResult = TaskDialogResult.FirstButton;
 
             firstButton.Visible = true;
             firstButton.Text = "OK";
@@ -167,31 +167,31 @@ namespace GarlaRen.Core.Addin
 
         private void FirstCommandLinkClicked(object sender, EventArgs e)
         {
-            TaskDialogResult = TaskDialogResult.Yes;
+            TaskDialogResult = TaskDialogResult.FirstCommandLink;
             Close();
         }
 
         private void SecondCommandLinkClicked(object sender, EventArgs e)
         {
-            TaskDialogResult = TaskDialogResult.No;
+            TaskDialogResult = TaskDialogResult.SecondCommandLink;
             Close();
         }
 
         private void ThirdCommandLinkClicked(object sender, EventArgs e)
         {
-            TaskDialogResult = TaskDialogResult.Cancel;
+            TaskDialogResult = TaskDialogResult.ThirdCommandLink;
             Close();
         }
 
         private void FirstButtonClicked(object sender, EventArgs e)
         {
-            TaskDialogResult = TaskDialogResult.OK;
+            TaskDialogResult = TaskDialogResult.FirstButton;
             Close();
         }
 
         private void SecondButtonClicked(object sender, EventArgs e)
         {
-            TaskDialogResult = TaskDialogResult.Close;
+            TaskDialogResult = TaskDialogResult.SecondButton;
             Close();
         }
 

@@ -68,16 +68,16 @@ namespace GarlaRen.Core.Addin
             switch (result)
             {
                 case CANCEL:
-                    return TaskDialogResult.Cancel;
+                    return TaskDialogResult.FirstButton;
 
                 case COMMAND_LINK0:
-                    return TaskDialogResult.CommandResult1;
+                    return TaskDialogResult.FirstCommandLink;
 
                 case COMMAND_LINK1:
-                    return TaskDialogResult.CommandResult2;
+                    return TaskDialogResult.SecondCommandLink;
 
                 case COMMAND_LINK2:
-                    return TaskDialogResult.CommandResult3;
+                    return TaskDialogResult.ThirdCommandLink;
 
                 default:
                     throw new ArgumentException();
@@ -110,10 +110,10 @@ namespace GarlaRen.Core.Addin
 
             switch (result)
             {
-                // OK and dismissal both map to Cancel because there is no choice to report.
+                // OK and dismissal both map to FirstButton because there is no choice to report.
                 case OK:
                 case CANCEL:
-                    return TaskDialogResult.Cancel;
+                    return TaskDialogResult.FirstButton;
 
                 default:
                     throw new ArgumentException();
@@ -148,7 +148,7 @@ namespace GarlaRen.Core.Addin
             {
                 case OK:
                 case CANCEL:
-                    return TaskDialogResult.Cancel;
+                    return TaskDialogResult.FirstButton;
 
                 default:
                     throw new ArgumentException();
@@ -184,7 +184,7 @@ namespace GarlaRen.Core.Addin
             {
                 case OK:
                 case CANCEL:
-                    return TaskDialogResult.Cancel;
+                    return TaskDialogResult.FirstButton;
 
                 default:
                     throw new ArgumentException();
@@ -229,16 +229,16 @@ namespace GarlaRen.Core.Addin
             switch (result)
             {
                 case CANCEL:
-                    return TaskDialogResult.Cancel;
+                    return TaskDialogResult.FirstButton;
 
                 case COMMAND_LINK0:
-                    return TaskDialogResult.CommandResult1;
+                    return TaskDialogResult.FirstCommandLink;
 
                 case COMMAND_LINK1:
-                    return TaskDialogResult.CommandResult2;
+                    return TaskDialogResult.SecondCommandLink;
 
                 case COMMAND_LINK2:
-                    return TaskDialogResult.CommandResult3;
+                    return TaskDialogResult.ThirdCommandLink;
 
                 default:
                     throw new ArgumentException();

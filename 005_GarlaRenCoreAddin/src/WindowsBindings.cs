@@ -24,6 +24,8 @@ namespace GarlaRen.Core.Addin
             kernel.Bind<IProductInstallStatus>().To<MsiProductInstallStatus>();
             kernel.Bind<IProductRunningStatus>().To<ProcessProductRunningStatus>();
             kernel.Bind<IProductInstaller>().To<WebProductInstaller>();
+            kernel.Bind<ISqliteConnection>().To<ProfileSqliteConnection>();
+            kernel.Bind<ISuggestionTracker>().To<SqliteSuggestionTracker>();
 
             // Detect whether or not to use the native or forms fallback
             if (GarlaRen.Core.NativeMethods.TaskDialogIndirectExists())
@@ -44,7 +46,9 @@ namespace GarlaRen.Core.Addin
 
             kernel.Bind<IApplicationEvents>()
                 .ToComposite<CompositeApplicationEvents>()
-                .Of<PeriodicallyInvalidateRibbonForLicenseCheck>();
+                .Of<PeriodicallyInvalidateRibbonForLicenseCheck>()
+                .And<ProfileSqliteConnection>()
+                .And<SqliteSuggestionTracker>();
         }
 
         [System.Diagnostics.Conditional("ENTRP")]

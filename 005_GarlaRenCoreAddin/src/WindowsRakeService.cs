@@ -9,7 +9,7 @@ namespace GarlaRen.Core.Addin
     /// <summary>
     /// Extends the base service so the tracker records offered and accepted suggestions.
     /// </summary>
-    public class WindowsRakeService : AddinRakeService
+    public class WindowsRakeService : RakeService
     {
         private readonly ISuggestionTracker tracker;
 

@@ -25,7 +25,7 @@ namespace GarlaRen.Core.Addin.FastSpring
         /// </summary>
         public string GetKeyForProduct(ProductType type) {
             switch (type) {
-			    case ProductType.GarlaRen:
+			    case ProductType.Word:
 				    return wordLicenseKey;
 			    case ProductType.Outlook:
 				    return outlookLicenseKey;

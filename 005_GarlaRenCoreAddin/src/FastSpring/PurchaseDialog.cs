@@ -153,7 +153,7 @@ namespace GarlaRen.Core.Addin.FastSpring
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PurchaseDialog));
             this.coverPanel = new System.Windows.Forms.Panel();
             this.webBrowser = new System.Windows.Forms.WebBrowser();
-            this.resourceBinder = new GarlaRen.Core.Addin.FastSpring.ResourceBinder(this.components);
+            this.resourceBinder = new GarlaRen.Core.Addin.ResourceBinder(this.components);
             closeButton = new System.Windows.Forms.Button();
             browserBorderPanel = new System.Windows.Forms.Panel();
             openExternalLink = new System.Windows.Forms.LinkLabel();

@@ -1,8 +1,8 @@
 namespace GarlaRen.Core.Addin
 {
     /// <summary>
-    /// Startup handler that makes both products the default on the first run only, so a choice made
-    /// in a later session is left alone.
+    /// Startup handler that makes both edit styles (rule sets 1 and 2) the default on the first run
+    /// only, so a choice made in a later session is left alone.
     /// </summary>
     public class SetDefaultProductTypeToBoth : IApplicationEvents
     {
@@ -18,7 +18,7 @@ namespace GarlaRen.Core.Addin
             // Only on the first run, so later sessions keep whatever product type was configured.
             if (configuration.FirstRun)
             {
-                configuration.ProductType = ProductType.Both;
+                configuration.ProductType = 3;
             }
         }
 

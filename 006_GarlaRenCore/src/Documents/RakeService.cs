@@ -51,6 +51,7 @@ namespace GarlaRen.Core.Documents
                 // The list is copied first because accepting changes the store being enumerated.
                 foreach (var suggestion in GetSelectedSuggestions().ToList())
                 {
+                    OnAccept(suggestion.RuleId);
                     suggestion.Accept();
                     configurationOptions.SuggestionsAccepted++;
                 }
@@ -127,7 +128,11 @@ namespace GarlaRen.Core.Documents
 
         public int ProductType { get; set; }
 
-        private bool CreateSuggestion(ISuggestion suggestion, IList<IRange> words)
+        protected virtual void OnAccept(RuleIdentifier ruleId)
+        {
+        }
+
+        protected virtual bool CreateSuggestion(ISuggestion suggestion, IList<IRange> words)
         {
             // A null from the builder means the suggestion was dropped, so it is not counted.
             return suggestionBuilder.BuildSuggestion(suggestion, words) != null;

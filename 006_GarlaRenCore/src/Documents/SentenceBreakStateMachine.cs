@@ -27,7 +27,7 @@ namespace GarlaRen.Core.Documents
       abbreviationPattern.Append("(");
       // Joined with "|\b" so every abbreviation after the first must start at a word boundary; the
       // first gets its \b only if the list entry carries it.
-      abbreviationPattern.Append(string.Join("|\\b", StateMachine.m_abbreviations));
+      abbreviationPattern.Append(string.Join("|\\b", StateAbbrevDictionary.m_newAbbrev));
       // Any single lowercase letter before a period counts as an abbreviation, as in "a." or
       // "e.g.".
       abbreviationPattern.Append("|\\b[a-z]");
@@ -41,7 +41,7 @@ namespace GarlaRen.Core.Documents
         RegexOptions.Compiled);
 
       // Bounds how far back the abbreviation regex looks before each period.
-      MaxAbbreviationLength = StateMachine.m_abbreviations
+      MaxAbbreviationLength = StateAbbrevDictionary.m_newAbbrev
         .Max(abbrev => abbrev.Length);
     }
 

@@ -22,8 +22,20 @@ namespace GarlaRen.Core.Word
         private readonly IContentControlMetadata metadata;
         private readonly IResourceProvider resourceProvider;
         private readonly IContentControlFormatter controlFormatter;
-        private readonly Word.Document document;
+        protected Word.Document document;
         private string lastEnteredId;
+
+        public WordSuggestionControlManager(ISuggestionSerializer serializer, IWordRangeFormatter rangeFormatter, IContentControlMetadata metadata,
+            IResourceProvider resourceProvider, IContentControlFormatter controlFormatter, Word.Document document)
+        {
+            this.serializer = serializer;
+            this.rangeFormatter = rangeFormatter;
+            this.metadata = metadata;
+            this.resourceProvider = resourceProvider;
+            this.controlFormatter = controlFormatter;
+            this.document = document;
+            document.ContentControlOnEnter += DocumentControlEnter;
+        }
 
         /// <summary>
         /// Creates a new suggestion content control for the specified range
@@ -254,6 +266,13 @@ namespace GarlaRen.Core.Word
             GC.SuppressFinalize(this);
         }
 
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing) {
+                document.ContentControlOnEnter -= DocumentControlEnter;
+            }
+        }
+
         #endregion
 
         /// <summary>
@@ -333,7 +352,7 @@ namespace GarlaRen.Core.Word
             // Offsets in the metadata are relative to the control start captured above, before any
             // edit runs, so the recording callbacks must not change the text themselves.
             serializer.ApplyToRanges(
-                metadataString: metadata.GetMetadata(contentControl), 
+                state: metadata.GetMetadata(contentControl), 
                 insertAction: insertAction(contentControlStart, postActionsRanges),
                 deleteAction: deleteAction(contentControlStart, postActionsRanges));
             
@@ -464,6 +483,14 @@ namespace GarlaRen.Core.Word
                     lastEnteredId = contentControl.ID;
                 }
             }
+        }
+
+        /// <summary>
+        /// Looks the control up by its ID.
+        /// </summary>
+        protected virtual Word.ContentControl GetContentControl(string id)
+        {
+            return document.ContentControls.Item(id);
         }
 
         /// <summary>

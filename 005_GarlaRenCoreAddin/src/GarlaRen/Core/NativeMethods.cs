@@ -60,6 +60,24 @@ namespace GarlaRen.Core
 		internal static extern uint MsiEnumRelatedProducts(string lpUpgradeCode, int dwReserved, int iProductIndex,
 			System.Text.StringBuilder lpProductBuf);
 
+		[System.Runtime.InteropServices.DllImport("kernel32.dll", CharSet = System.Runtime.InteropServices.CharSet.Unicode, SetLastError = true)]
+		internal static extern IntPtr CreateActCtx(ref ACTCTX pActCtx);
+
+		[System.Runtime.InteropServices.DllImport("kernel32.dll", SetLastError = true)]
+		internal static extern bool ActivateActCtx(IntPtr hActCtx, out IntPtr lpCookie);
+
+		[System.Runtime.InteropServices.DllImport("kernel32.dll", SetLastError = true)]
+		internal static extern bool DeactivateActCtx(Int32 dwFlags, IntPtr ulCookie);
+
+		[System.Runtime.InteropServices.DllImport("kernel32.dll", SetLastError = true)]
+		internal static extern void ReleaseActCtx(IntPtr hActCtx);
+
+		[System.Runtime.InteropServices.DllImport("netapi32.dll", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
+		internal static extern Int32 NetGetAadJoinInformation(string pcszTenantId, ref IntPtr ppJoinInfo);
+
+		[System.Runtime.InteropServices.DllImport("netapi32.dll")]
+		internal static extern void NetFreeAadJoinInformation(IntPtr pJoinInfo);
+
 		#endregion
 
 		/// <summary>
@@ -185,6 +203,24 @@ namespace GarlaRen.Core
 			internal Int32 nButtonID;
 			[System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.LPWStr)]
 			internal string pszButtonText;
+		};
+
+		/// <summary>
+		/// Field order mirrors the native structure; cbSize must be set to the marshalled size
+		/// before the call.
+		/// </summary>
+		[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
+		internal struct ACTCTX
+		{
+			internal uint cbSize;
+			internal uint dwFlags;
+			internal string lpSource;
+			internal ushort wProcessorArchitecture;
+			internal ushort wLangId;
+			internal string lpAssemblyDirectory;
+			internal string lpResourceName;
+			internal string lpApplicationName;
+			internal IntPtr hModule;
 		};
 
 		[Flags()]

@@ -58,7 +58,7 @@ namespace GarlaRen.Core.Addin.Licensing.Crypto
             }
             license.LicenseCode = newValue;
             // A code the library cannot parse is replaced by the malformed marker.
-            if(license.Status == LicenseStatus.Malformed)
+            if(license.Status == LogicNP.CryptoLicensing.LicenseStatus.Malformed)
             {
                 license.LicenseCode = settings.EnterpriseMalformedKey;
             }

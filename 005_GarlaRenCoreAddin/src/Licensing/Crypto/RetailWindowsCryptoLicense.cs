@@ -31,7 +31,7 @@ namespace GarlaRen.Core.Addin.Licensing.Crypto
 	         {
                  if(legacyLicense.Load())
                  {
-                     if(legacyLicense.Status != LicenseStatus.Valid && storage.EnteredLicenseVersion < currentLicenseVersion)
+                     if(legacyLicense.Status != LogicNP.CryptoLicensing.LicenseStatus.Valid && storage.EnteredLicenseVersion < currentLicenseVersion)
                      {
                          return false;
                      }
@@ -43,7 +43,7 @@ namespace GarlaRen.Core.Addin.Licensing.Crypto
                  }
                  return false;
 	         }
-            else if(license.Status != LicenseStatus.Valid && storage.EnteredLicenseVersion < currentLicenseVersion)
+            else if(license.Status != LogicNP.CryptoLicensing.LicenseStatus.Valid && storage.EnteredLicenseVersion < currentLicenseVersion)
             {
                 return false;
             }

@@ -85,7 +85,7 @@ namespace GarlaRen.Core.Addin.Licensing.Crypto
         /// </summary>
         public bool IsStatusValid
         {
-            get { return license.Status == LicenseStatus.Valid; }
+            get { return license.Status == LogicNP.CryptoLicensing.LicenseStatus.Valid; }
         }
 
         public string GetLocalMachineCodeAsString()
@@ -95,7 +95,7 @@ namespace GarlaRen.Core.Addin.Licensing.Crypto
 
         public Exception GetStatusException(object status)
         {
-            return license.GetStatusException((LicenseStatus)status);
+            return license.GetStatusException((LogicNP.CryptoLicensing.LicenseStatus)status);
         }
 
         public string EncryptString(string str)

@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 using Microsoft.Office.Core;
 using GarlaRen.Core.Addin.Licensing;
-using GarlaRen.Core.Addin.Providers;
 using GarlaRen.Core.Outlook;
 
 namespace GarlaRen.Core.Addin
@@ -9,6 +8,13 @@ namespace GarlaRen.Core.Addin
     [ComVisible(true), ClassInterface(ClassInterfaceType.AutoDual)]
     public abstract partial class OutlookRibbon : RibbonBase
     {
+        private readonly IMessageServiceProvider serviceProvider;
+        private readonly IRibbonXmlLookup ribbonXmlLookup;
+        private readonly ILicenseStatus license;
+        private readonly IOutlookView view;
+        private readonly IResourceProvider resourceProvider;
+        private readonly IWindowProvider windowProvider;
+
         /// <summary>
         /// Initializes a new instance of the <see cref="OutlookRibbon"/> class.
         /// </summary>
@@ -46,7 +52,7 @@ namespace GarlaRen.Core.Addin
             // Already pressed means the message is plain text; the handler only refreshes the
             // ribbon and does not run the built-in command. Substring(7) drops the first seven
             // characters of the control id to get the built-in control name.
-            if (((dynamic)context).CommandBars.GetPressedMso(((IRibbonControl)control).Id.Substring(7)))
+            if (((dynamic)context).CommandBars.GetPressedMso(((Microsoft.Office.Core.IRibbonControl)control).Id.Substring(7)))
             {
                 // RibbonUI may be null before the ribbon has loaded, so every invalidate is
                 // guarded.

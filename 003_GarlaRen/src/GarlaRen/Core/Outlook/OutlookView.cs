@@ -71,7 +71,7 @@ namespace GarlaRen.Core.Outlook
                 ChangeFormatTaskTaskInstruction,
                 ChangeFormatTaskTaskContent,
                 ChangeFormatSwitchToHTMLButton,
-                ChangeFormatCancelOperationButton) == TaskDialogResult.Option1;
+                ChangeFormatCancelOperationButton) == TaskDialogResult.FirstCommandLink;
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace GarlaRen.Core.Outlook
                 SendWithSuggestionsTaskInstruction,
                 SendWithSuggestionsTaskContent, 
                 SendWithSuggestionsRejectAllButton,
-                SendWithSuggestionsCancelSendButton) == TaskDialogResult.Option1;
+                SendWithSuggestionsCancelSendButton) == TaskDialogResult.FirstCommandLink;
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace GarlaRen.Core.Outlook
                 PlainTextWithSuggestionsTaskInstruction,
                 PlainTextWithSuggestionsTaskContent, 
                 PlainTextWithSuggestionsRejectAllButton, 
-                PlainTextWithSuggestionsCancelChangeButton) == TaskDialogResult.Option1;
+                PlainTextWithSuggestionsCancelChangeButton) == TaskDialogResult.FirstCommandLink;
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace GarlaRen.Core.Outlook
                     PurchaseCompleteBundleWordNotInstalled,
                     PurchaseCompleteInstallWordButton,
                     PurchaseCompleteInstallLaterButton);
-                if (option == TaskDialogResult.Option1)
+                if (option == TaskDialogResult.FirstCommandLink)
                 {
                     productInstaller.InstallProduct(ProductType.Word);
                 }

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace Microsoft.Office.Interop.Outlook
 {
   /// <summary>
-  /// Reduced Outlook application interface exposing only the window collections. The DispIds must
+  /// Reduced Outlook application interface exposing only the windows. The DispIds must
   /// match Outlook's, or these late-bound calls reach the wrong member.
   /// </summary>
   [Guid("00063001-0000-0000-C000-000000000046")]
@@ -29,5 +29,10 @@ namespace Microsoft.Office.Interop.Outlook
       [return: MarshalAs(UnmanagedType.Interface)]
       get;
     }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(273)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    Explorer ActiveExplorer();
   }
 }

@@ -54,5 +54,31 @@ namespace Microsoft.Office.Interop.Word
       [param: In]
       set;
     }
+
+    [DispId(400)]
+    Range Range
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [DispId(400)]
+      [return: MarshalAs(UnmanagedType.Interface)]
+      get;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(101)]
+    void Collapse([In][MarshalAs(UnmanagedType.Struct)] object Direction);
+
+    /// <summary>
+    /// Moves the selection to the next tracked revision and returns it, or null when there is none.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(531)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    Revision NextRevision([In][MarshalAs(UnmanagedType.Struct)] object Wrap);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(532)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    Revision PreviousRevision([In][MarshalAs(UnmanagedType.Struct)] object Wrap);
   }
 }

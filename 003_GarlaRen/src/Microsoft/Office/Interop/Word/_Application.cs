@@ -38,5 +38,57 @@ namespace Microsoft.Office.Interop.Word
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(301)]
     void ScreenRefresh();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(323)]
+    bool CheckGrammar([In][MarshalAs(UnmanagedType.BStr)] string String);
+
+    [DispId(19)]
+    Dialogs Dialogs
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [DispId(19)]
+      [return: MarshalAs(UnmanagedType.Interface)]
+      get;
+    }
+
+    [DispId(93)]
+    Options Options
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [DispId(93)]
+      [return: MarshalAs(UnmanagedType.Interface)]
+      get;
+    }
+
+    [DispId(26)]
+    bool ScreenUpdating
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [DispId(26)]
+      get;
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [DispId(26)]
+      [param: In]
+      set;
+    }
+
+    [DispId(9)]
+    System System
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [DispId(9)]
+      [return: MarshalAs(UnmanagedType.Interface)]
+      get;
+    }
+
+    [DispId(486)]
+    UndoRecord UndoRecord
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [DispId(486)]
+      [return: MarshalAs(UnmanagedType.Interface)]
+      get;
+    }
   }
 }

@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace Microsoft.Office.Interop.Word
+{
+	/// <summary>
+	/// Raised when a document is created or opened, or another document becomes active.
+	/// The signature must match Word's event for the COM sink to bind.
+	/// </summary>
+	[TypeIdentifier("00020905-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Word.ApplicationEvents4_DocumentChangeEventHandler")]
+	public delegate void ApplicationEvents4_DocumentChangeEventHandler();
+}
