@@ -23,6 +23,15 @@ namespace Microsoft.Office.Interop.Word
       get;
     }
 
+    [DispId(24)]
+    string Version
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [DispId(24)]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      get;
+    }
+
     /// <summary>
     /// Returns the current selection, which can be an insertion point whose Start equals End.
     /// </summary>
