@@ -66,12 +66,12 @@ namespace GarlaRen.Core.Word
 			TaskDialogResult result = this.taskDialogProvider.ShowTaskDialog(ownerWindow, "NotificationTitle", WordView.UpgradeFormatTaskInstruction, WordView.UpgradeFormatTaskContent, WordView.UpgradeFormatPerformUpgradeButton, WordView.UpgradeFormatContactSupportButton, WordView.UpgradeFormatCancelOperationButton);
 			// The second button opens product support, and only the first button confirms the
 			// upgrade.
-			if (result == TaskDialogResult.SecondButton)
+			if (result == TaskDialogResult.SecondCommandLink)
 			{
 				base.ShowProductSupport(ownerWindow);
 			}
 
-			return result == TaskDialogResult.FirstButton;
+			return result == TaskDialogResult.FirstCommandLink;
 		}
 
 		public void NotifyRestrictEditingOn(object ownerWindow)
@@ -79,7 +79,7 @@ namespace GarlaRen.Core.Word
 			// Cancel is passed as the first button here, so the second button is still the one for
 			// support.
 			TaskDialogResult result = this.taskDialogProvider.ShowTaskDialog(ownerWindow, "NotificationTitle", WordView.RestrictEditingOnTaskInstruction, WordView.RestrictEditingOnTaskContent, WordView.RestrictEditingOnCancelOperationButton, WordView.RestrictEditingOnContactSupportButton);
-			if (result == TaskDialogResult.SecondButton)
+			if (result == TaskDialogResult.SecondCommandLink)
 			{
 				base.ShowProductSupport(ownerWindow);
 			}
@@ -93,7 +93,7 @@ namespace GarlaRen.Core.Word
 		public bool ShouldChangeDocumentLanguageToEnglish(object ownerWindow)
 		{
 			TaskDialogResult result = this.taskDialogProvider.ShowTaskDialog(ownerWindow, "NotificationTitle", WordView.ChangeDocumentToEnglishTaskInstruction, WordView.ChangeDocumentToEnglishTaskContent, WordView.ChangeDocumentToEnglishChangeLanguageButton, WordView.ChangeDocumentToEnglishCancelButton);
-			return result == TaskDialogResult.FirstButton;
+			return result == TaskDialogResult.FirstCommandLink;
 		}
 
 		public bool ShouldCalculateReadability(object ownerWindow, out bool saveDocument)
@@ -101,8 +101,8 @@ namespace GarlaRen.Core.Word
 			TaskDialogResult result = this.taskDialogProvider.ShowTaskDialog(ownerWindow, "NotificationTitle", WordView.ShouldCalculateReadabilityTaskInstruction, WordView.ShouldCalculateReadabilityTaskContent, WordView.ShouldCalculateReadabilitySaveAndCalculateButton, WordView.ShouldCalculateReadabilityCalculateButton, WordView.ShouldCalculateReadabilityCancelButton);
 			// The first button means save and calculate, the second calculate only, and the third
 			// cancel.
-			saveDocument = result == TaskDialogResult.FirstButton;
-			return result == TaskDialogResult.FirstButton || result == TaskDialogResult.SecondButton;
+			saveDocument = result == TaskDialogResult.FirstCommandLink;
+			return result == TaskDialogResult.FirstCommandLink || result == TaskDialogResult.SecondCommandLink;
 		}
 
 		protected override void ShowPurchaseCompleteMessage(object ownerWindow, IDictionary<ProductType, LicenseUpdateResult> result)
@@ -126,7 +126,7 @@ namespace GarlaRen.Core.Word
 				{
 					TaskDialogResult dialogResult = this.taskDialogProvider.ShowTaskDialog(ownerWindow, "NotificationTitle", WordView.PurchaseCompleteInstruction, WordView.PurchaseCompleteBundleOutlookNotInstalled, WordView.PurchaseCompleteInstallOutlookButton, WordView.PurchaseCompleteInstallLaterButton);
 					// Outlook is installed only when the user picks the install-now button.
-					if (dialogResult == TaskDialogResult.FirstButton)
+					if (dialogResult == TaskDialogResult.FirstCommandLink)
 					{
 						this.productInstaller.InstallProduct(ProductType.Outlook);
 					}

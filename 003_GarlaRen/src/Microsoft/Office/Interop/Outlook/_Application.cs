@@ -34,5 +34,14 @@ namespace Microsoft.Office.Interop.Outlook
     [DispId(273)]
     [return: MarshalAs(UnmanagedType.Interface)]
     Explorer ActiveExplorer();
+
+    [DispId(278)]
+    string Version
+    {
+      [MethodImpl(MethodImplOptions.InternalCall)]
+      [DispId(278)]
+      [return: MarshalAs(UnmanagedType.BStr)]
+      get;
+    }
   }
 }
