@@ -5,6 +5,6 @@ namespace GarlaRen.Engine
     /// </summary>
     public class StateNounToVerb
     {
-        public static int[] m_newNounToVerb;
+        public static int[] m_newNounToVerb = StateData.NounToVerb;
     }
 }

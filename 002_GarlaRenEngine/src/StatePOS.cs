@@ -7,6 +7,6 @@ namespace GarlaRen.Engine
         /// <summary>
         /// Readonly fixes only the array reference; callers can still overwrite elements.
         /// </summary>
-        public static readonly PartOfSpeech[] m_newPartOfSpeech;
+        public static readonly PartOfSpeech[] m_newPartOfSpeech = StateData.PartsOfSpeech;
     }
 }

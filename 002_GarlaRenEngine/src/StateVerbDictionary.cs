@@ -10,7 +10,7 @@ namespace GarlaRen.Engine
         /// <summary>
         /// One row per verb, indexed by StateVerbNumber: the word ids of its eight forms.
         /// </summary>
-        public static int[][] m_newVerb;
+        public static int[][] m_newVerb = StateData.Verbs;
 
         private class StateVerb
         {

@@ -25,9 +25,44 @@ namespace GarlaRen.Tests
         }
 
         [Fact]
+        public void RedundantInAndToIsCut()
+        {
+            var words = new[] { "The ", "seller ", "conveys ", "all ", "right", ", ", "title ", "and ", "interest ", "in ", "and ", "to ", "the ", "property", "." };
+            var engine = new StateMachineEngine { Sentence = words };
+
+            var suggestion = engine.GenerateSuggestionParallel(1).Single(s => s.RuleId.SetNumber == 1);
+
+            Assert.Equal(1096, suggestion.RuleId.RuleID);
+            var delete = Assert.Single(suggestion.Actions);
+            Assert.Equal(ActionType.Delete, delete.Type);
+            Assert.Equal(11, delete.StartingWord);
+            Assert.Equal(2, delete.NumberOfWords);
+            engine.Sentence = words.Where((w, i) => i != 10 && i != 11).ToArray();
+            Assert.DoesNotContain(engine.GenerateSuggestionParallel(1), s => s.RuleId.SetNumber == 1);
+        }
+
+        [Fact]
         public void RuleHashesAreCollectedFromTheRuleTrees()
         {
             Assert.Equal("d4mYSVzoW6eRXWPaX1zNjw==", EngineData.Default.RuleHashes.Value[804]);
+        }
+
+        [Fact]
+        public void OneRuleRunsWithInstrumentation()
+        {
+            var engine = new StateMachineEngine { Sentence = "He read the rule again .".Split(' ') };
+            var newRules = 0;
+            var matches = 0;
+            var reported = new List<ISuggestion>();
+            engine.RegisterInstrumentation((rule, i) => newRules++, (rule, i) => { }, (rule, i, matched) => matches += matched ? 1 : 0, reported.Add);
+            var theRule = new AND(new Enabled(), new Word(98988), new Word(84795), new Replace(7, "hash", new AND(new Word(98988), new Word(35853))));
+
+            var suggestion = Assert.Single(engine.GenerateSuggestion(theRule, null, null));
+
+            Assert.Equal(7, suggestion.RuleId.RuleID);
+            Assert.Equal("Delete 3 2,Insert 4 0 the evidence", string.Join(",", suggestion.Actions.Select(a => $"{a.Type} {a.StartingWord} {a.NumberOfWords} {a.NewWords?.Trim()}".Trim())));
+            Assert.True(newRules > 0 && matches > 0);
+            Assert.Same(suggestion, Assert.Single(reported));
         }
 
         [Fact]

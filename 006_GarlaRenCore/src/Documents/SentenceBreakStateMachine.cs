@@ -24,9 +24,8 @@ namespace GarlaRen.Core.Documents
     static SentenceBreakStateMachine()
     {
       StringBuilder abbreviationPattern = new StringBuilder();
-      abbreviationPattern.Append("(");
-      // Joined with "|\b" so every abbreviation after the first must start at a word boundary; the
-      // first gets its \b only if the list entry carries it.
+      abbreviationPattern.Append("(\\b");
+      // Joined with "|\b" so every abbreviation, like the first, must start at a word boundary.
       abbreviationPattern.Append(string.Join("|\\b", StateAbbrevDictionary.m_newAbbrev));
       // Any single lowercase letter before a period counts as an abbreviation, as in "a." or
       // "e.g.".
@@ -58,7 +57,7 @@ namespace GarlaRen.Core.Documents
       {
         // A previous fragment ended inside trailing quotes, so this fragment continues consuming
         // them from its start.
-        indexOfEndMarker = 0;
+        indexOfEndMarker = -1;
         EatPostSentenceCharacters(ref indexOfEndMarker, fragment);
         // If the quotes run to the end of this fragment too, the break is deferred again.
         if (indexOfEndMarker + 1 < fragment.Length)
