@@ -3,5 +3,5 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build GarlaRen.sln -nologo -v q
-mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+timeout 1500 mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
   tests/GarlaRen.Tests/bin/Debug/net48/GarlaRen.Tests.dll -noappdomain -xml tests/results.xml

@@ -24,8 +24,11 @@ namespace GarlaRen.Core.Addin
             kernel.Bind<IProductInstallStatus>().To<MsiProductInstallStatus>();
             kernel.Bind<IProductRunningStatus>().To<ProcessProductRunningStatus>();
             kernel.Bind<IProductInstaller>().To<WebProductInstaller>();
-            kernel.Bind<ISqliteConnection>().To<ProfileSqliteConnection>();
+            // One connection serves the startup events, which open it, and every document's tracker.
+            var connection = new ProfileSqliteConnection();
+            kernel.Bind<ISqliteConnection>().To(connection);
             kernel.Bind<ISuggestionTracker>().To<SqliteSuggestionTracker>();
+            kernel.Bind<IRakeService>().To<WindowsRakeService>();
 
             // Detect whether or not to use the native or forms fallback
             if (GarlaRen.Core.NativeMethods.TaskDialogIndirectExists())
@@ -47,7 +50,7 @@ namespace GarlaRen.Core.Addin
             kernel.Bind<IApplicationEvents>()
                 .ToComposite<CompositeApplicationEvents>()
                 .Of<PeriodicallyInvalidateRibbonForLicenseCheck>()
-                .And<ProfileSqliteConnection>()
+                .And(connection)
                 .And<SqliteSuggestionTracker>();
         }
 

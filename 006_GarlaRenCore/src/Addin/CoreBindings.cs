@@ -12,7 +12,6 @@ namespace GarlaRen.Core.Addin
     {
         public void Apply(DependencyKernel kernel)
         {
-            kernel.Bind<IRakeService>().To<RakeService>();
             kernel.Bind<IEngine>().To<StateMachineEngine>();
             kernel.Bind<ISuggestionBuilder>().To<SuggestionBuilder>();
             kernel.Bind<IRakeOperation>().To<RakeOperation>();

@@ -51,7 +51,6 @@ namespace GarlaRen.Core.Documents
                 // The list is copied first because accepting changes the store being enumerated.
                 foreach (var suggestion in GetSelectedSuggestions().ToList())
                 {
-                    OnAccept(suggestion.RuleId);
                     suggestion.Accept();
                     configurationOptions.SuggestionsAccepted++;
                 }

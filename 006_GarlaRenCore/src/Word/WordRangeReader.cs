@@ -114,7 +114,7 @@ namespace GarlaRen.Core.Word {
 
                     if (serializer.IsSuggestionControl(control)) {
                         var range = contentControl.Range;
-                        if (range.Start >= duplicate.Start && range.End <= duplicate.End && range.End < offset) {
+                        if (range.Start >= duplicate.Start && range.End <= duplicate.End && range.End - duplicate.Start < offset) {
                             // Each suggestion control that ends before the offset shifts the
                             // offset by 3 plus the length of its inserted text; deleted text adds
                             // nothing.

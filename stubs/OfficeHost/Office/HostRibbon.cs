@@ -1,17 +1,18 @@
 // Stand-in for Office's ribbon, which cannot run here: it reads the custom UI XML the add-in gives
 // and calls the callbacks that XML names (onLoad, onAction, getLabel, getEnabled, ...) on the
-// add-in's ribbon object by reflection, as Office does through IDispatch.
+// add-in's ribbon object by reflection, as Office does through IDispatch. The ribbon UI and the
+// controls stand for Office's IRibbonUI and IRibbonControl (see ComStandIn).
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Xml.Linq;
-using Microsoft.Office.Core;
 
 namespace GarlaRen.OfficeHost.Office
 {
-    public class HostRibbonUI : IRibbonUI
+    [ComInterface("Microsoft.Office.Core.IRibbonUI")]
+    public class HostRibbonUI : HostObject
     {
         public int Invalidations { get; set; }
 
@@ -22,7 +23,8 @@ namespace GarlaRen.OfficeHost.Office
         public void InvalidateControl(string ControlID) => InvalidatedControls.Add(ControlID);
     }
 
-    public class HostRibbonControl : IRibbonControl
+    [ComInterface("Microsoft.Office.Core.IRibbonControl")]
+    public class HostRibbonControl : HostObject
     {
         public HostRibbonControl(string id, object context)
         {
@@ -50,7 +52,7 @@ namespace GarlaRen.OfficeHost.Office
             UI = new HostRibbonUI();
             var onLoad = (string)root.Attribute("onLoad");
             if (onLoad != null)
-                Call(onLoad, UI);
+                Call(onLoad, ComStandIn.Wrap(UI));
         }
 
         public HostRibbonUI UI { get; }
@@ -67,7 +69,7 @@ namespace GarlaRen.OfficeHost.Office
             var onAction = (string)control.Attribute("onAction");
             if (onAction == null)
                 return id + " has no onAction";
-            var ribbonControl = new HostRibbonControl(id, context);
+            var ribbonControl = ComStandIn.Wrap(new HostRibbonControl(id, context));
             var note = Query(control, "getEnabled", context) is false ? " (the ribbon shows it disabled)" : string.Empty;
             if (control.Name.LocalName == "toggleButton" || control.Name.LocalName == "checkBox")
                 Call(onAction, ribbonControl, !(Query(control, "getPressed", context) is true));
@@ -83,6 +85,9 @@ namespace GarlaRen.OfficeHost.Office
         {
             foreach (var control in controls)
             {
+                // Office asks a context menu's callbacks only when it opens over a document.
+                if (context == null && control.Ancestors().Any(a => a.Name.LocalName == "contextMenus"))
+                    continue;
                 var line = new StringBuilder((string)control.Attribute("id")).Append(" (").Append(control.Name.LocalName).Append(')');
                 foreach (var getter in Getters)
                 {
@@ -95,7 +100,7 @@ namespace GarlaRen.OfficeHost.Office
                     }
                     catch (Exception e)
                     {
-                        value = "error: " + Unwrap(e).Message;
+                        value = "error: " + Unwrap(e).GetType().Name + ": " + Unwrap(e).Message.Split('\n')[0].Trim();
                     }
                     line.Append(' ').Append(getter.Substring(3).ToLowerInvariant()).Append('=').Append(Show(value));
                 }
@@ -111,7 +116,7 @@ namespace GarlaRen.OfficeHost.Office
         private object Query(XElement control, string getter, object context)
         {
             var callback = (string)control.Attribute(getter);
-            return callback == null ? null : Call(callback, new HostRibbonControl((string)control.Attribute("id"), context));
+            return callback == null ? null : Call(callback, ComStandIn.Wrap(new HostRibbonControl((string)control.Attribute("id"), context)));
         }
 
         private XElement Find(string id) => controls.FirstOrDefault(c => (string)c.Attribute("id") == id);

@@ -1,15 +1,15 @@
 // Stand-in for the Microsoft Word application, which cannot run here: a plain in-memory Word
 // behind the project's own interop interfaces, with only the members GarlaRen calls. What Word
-// would show (built-in dialogs, commands, grammar checks) is written to the host's log.
+// would show (built-in dialogs, commands, grammar checks) is written to the host's log. Each class
+// stands for the interop interface its [ComInterface] names (see ComStandIn).
 using System;
 using System.Collections.Generic;
-using Microsoft.Office.Core;
+using GarlaRen.OfficeHost.Office;
 
 namespace GarlaRen.OfficeHost.Word
 {
-    using Word = Microsoft.Office.Interop.Word;
-
-    public class HostApplication : Word.Application
+    [ComInterface("Microsoft.Office.Interop.Word.Application")]
+    public class HostApplication : HostObject
     {
         private readonly Action<string> log;
         private readonly HostSystem system = new HostSystem();
@@ -25,18 +25,18 @@ namespace GarlaRen.OfficeHost.Word
         public List<HostDocument> Documents { get; } = new List<HostDocument>();
         public HostDocument ActiveDocument => Documents.Count == 0 ? null : Documents[Documents.Count - 1];
         public HostWindow ActiveWindow => (HostWindow)ActiveDocument?.ActiveWindow;
-        public CommandBars CommandBars { get; }
-        public Word.Selection Selection => ActiveWindow?.Selection;
-        public Word.Dialogs Dialogs => new HostDialogs(this);
-        public Word.Options Options { get; } = new HostOptions();
+        public HostCommandBars CommandBars { get; }
+        public HostSelection Selection => ActiveWindow?.Selection;
+        public HostDialogs Dialogs => new HostDialogs(this);
+        public HostOptions Options { get; } = new HostOptions();
         public bool ScreenUpdating { get; set; } = true;
         public int ScreenRefreshes { get; private set; }
-        public Word.UndoRecord UndoRecord { get; } = new HostUndoRecord();
+        public HostUndoRecord UndoRecord { get; } = new HostUndoRecord();
 
-        Word.System Word._Application.System => system;
-
-        public event Word.ApplicationEvents4_DocumentChangeEventHandler DocumentChange;
-        public event Word.ApplicationEvents4_WindowSelectionChangeEventHandler WindowSelectionChange;
+        /// <summary>
+        /// Word's System object (get_System, as the interface names the property).
+        /// </summary>
+        public HostSystem get_System() => system;
 
         public void ScreenRefresh() => ScreenRefreshes++;
 
@@ -56,14 +56,14 @@ namespace GarlaRen.OfficeHost.Word
             text = text.Replace("\r\n", "\n").TrimEnd('\n').Replace('\n', '\r') + "\r";
             var document = new HostDocument(this, name, text);
             Documents.Add(document);
-            DocumentChange?.Invoke();
+            Raise("DocumentChange");
             return document;
         }
 
         public void Close(HostDocument document)
         {
             Documents.Remove(document);
-            DocumentChange?.Invoke();
+            Raise("DocumentChange");
         }
 
         /// <summary>
@@ -72,20 +72,21 @@ namespace GarlaRen.OfficeHost.Word
         /// </summary>
         public void Select(HostDocument document, int start, int end, bool byUser)
         {
-            var span = ((HostSelection)document.ActiveWindow.Selection).Span;
+            var span = document.ActiveWindow.Selection.Span;
             var before = document.ParentControl(span.StartPos, span.EndPos);
             if (span.StartPos == start && span.EndPos == end)
                 return;
             span.Start = start;
             span.End = end;
-            WindowSelectionChange?.Invoke(document.ActiveWindow.Selection);
+            Raise("WindowSelectionChange", document.ActiveWindow.Selection);
             var after = document.ParentControl(span.StartPos, span.EndPos);
             if (byUser && after != null && after != before)
-                document.RaiseContentControlOnEnter(after);
+                document.Raise("ContentControlOnEnter", after);
         }
     }
 
-    public class HostWindow : Word.Window
+    [ComInterface("Microsoft.Office.Interop.Word.Window")]
+    public class HostWindow : HostObject
     {
         public HostWindow(HostDocument document)
         {
@@ -94,10 +95,10 @@ namespace GarlaRen.OfficeHost.Word
             Caption = document.Name;
         }
 
-        public Word.Application Application => Document.Application;
-        public Word.Document Document { get; }
-        public Word.Selection Selection { get; }
-        public Word.View View { get; } = new HostView();
+        public HostApplication Application => Document.Application;
+        public HostDocument Document { get; }
+        public HostSelection Selection { get; }
+        public HostView View { get; } = new HostView();
         public string Caption { get; set; }
         public int Left { get; set; }
         public int Top { get; set; }
@@ -107,32 +108,37 @@ namespace GarlaRen.OfficeHost.Word
         public int VerticalPercentScrolled { get; set; }
     }
 
-    public class HostView : Word.View
+    [ComInterface("Microsoft.Office.Interop.Word.View")]
+    public class HostView : HostObject
     {
-        public Word.WdRevisionsMode RevisionsMode { get; set; }
-        public Word.RevisionsFilter RevisionsFilter { get; } = new HostRevisionsFilter();
+        public int RevisionsMode { get; set; }
+        public HostRevisionsFilter RevisionsFilter { get; } = new HostRevisionsFilter();
     }
 
-    public class HostRevisionsFilter : Word.RevisionsFilter
+    [ComInterface("Microsoft.Office.Interop.Word.RevisionsFilter")]
+    public class HostRevisionsFilter : HostObject
     {
-        public Word.WdRevisionsMarkup Markup { get; set; }
+        public int Markup { get; set; }
     }
 
-    public class HostOptions : Word.Options
+    [ComInterface("Microsoft.Office.Interop.Word.Options")]
+    public class HostOptions : HostObject
     {
         public bool CheckSpellingAsYouType { get; set; } = true;
         public bool CheckGrammarAsYouType { get; set; } = true;
     }
 
-    public class HostSystem : Word.System
+    [ComInterface("Microsoft.Office.Interop.Word.System")]
+    public class HostSystem : HostObject
     {
-        public Word.WdCursorType Cursor { get; set; } = Word.WdCursorType.wdCursorNormal;
+        public int Cursor { get; set; } = Wd.CursorNormal;
     }
 
     /// <summary>
     /// Counts open custom undo records; Depth is 0 when every record opened was closed.
     /// </summary>
-    public class HostUndoRecord : Word.UndoRecord
+    [ComInterface("Microsoft.Office.Interop.Word.UndoRecord")]
+    public class HostUndoRecord : HostObject
     {
         public int Depth { get; private set; }
         public int Records { get; private set; }
@@ -146,7 +152,8 @@ namespace GarlaRen.OfficeHost.Word
         public void EndCustomRecord() => Depth--;
     }
 
-    public class HostDialogs : Word.Dialogs
+    [ComInterface("Microsoft.Office.Interop.Word.Dialogs")]
+    public class HostDialogs : HostObject
     {
         private readonly HostApplication application;
 
@@ -155,18 +162,19 @@ namespace GarlaRen.OfficeHost.Word
             this.application = application;
         }
 
-        public Word.Dialog this[Word.WdWordDialog Index] => new HostDialog(application, Index);
+        public HostDialog this[int Index] => new HostDialog(application, Index);
     }
 
     /// <summary>
     /// A built-in Word dialog: showing it is logged and answered with OK (-1).
     /// </summary>
-    public class HostDialog : Word.Dialog
+    [ComInterface("Microsoft.Office.Interop.Word.Dialog")]
+    public class HostDialog : HostObject
     {
         private readonly HostApplication application;
-        private readonly Word.WdWordDialog id;
+        private readonly int id;
 
-        public HostDialog(HostApplication application, Word.WdWordDialog id)
+        public HostDialog(HostApplication application, int id)
         {
             this.application = application;
             this.id = id;
@@ -174,7 +182,7 @@ namespace GarlaRen.OfficeHost.Word
 
         public int Show(ref object TimeOut)
         {
-            application.Log("built-in dialog " + id + " shown");
+            application.Log("built-in dialog " + (id == 885 ? "wdDialogToolsGrammarSettings" : id.ToString()) + " shown");
             return -1;
         }
     }
@@ -183,7 +191,8 @@ namespace GarlaRen.OfficeHost.Word
     /// Built-in commands by idMso: the few Word has that the add-in mirrors. An unknown idMso
     /// fails, as in an Office build without that command.
     /// </summary>
-    public class HostCommandBars : CommandBars
+    [ComInterface("Microsoft.Office.Core.CommandBars")]
+    public class HostCommandBars : HostObject
     {
         private static readonly Dictionary<string, string[]> Commands = new Dictionary<string, string[]>
         {

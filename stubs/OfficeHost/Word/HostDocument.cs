@@ -2,17 +2,33 @@
 // the project's own Word interop interfaces, with only the members GarlaRen calls. The text is a
 // list of characters, each with its formatting and tracked-revision state; a content control is a
 // start and an end mark in that list, each taking one character position as in Word. Ranges made
-// from the document move with edits, as Word's do.
+// from the document move with edits, as Word's do. Each class stands for the interop interface its
+// [ComInterface] names and is handed to the add-in through a ComStandIn; enums are ints here.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
-using Microsoft.Office.Core;
+using GarlaRen.OfficeHost.Office;
 
 namespace GarlaRen.OfficeHost.Word
 {
-    using Word = Microsoft.Office.Interop.Word;
+    /// <summary>
+    /// The values of Word's enums that the stand-in uses.
+    /// </summary>
+    public static class Wd
+    {
+        public const int NotThemeColor = -1;
+        public const int UnderlineNone = 0;
+        public const int CollapseEnd = 0;
+        public const int Character = 1;
+        public const int Paragraph = 4;
+        public const int CharacterFormatting = 13;
+        public const int EnglishUS = 1033;
+        public const int MainTextStory = 1;
+        public const int NoProtection = -1;
+        public const int CursorNormal = 2;
+    }
 
     /// <summary>
     /// Character formatting; Word keeps the same for every character of a run.
@@ -20,12 +36,12 @@ namespace GarlaRen.OfficeHost.Word
     public struct CharFormat
     {
         public int Rgb;
-        public Word.WdThemeColorIndex Theme;
+        public int Theme;
         public int StrikeThrough;
-        public Word.WdUnderline Underline;
+        public int Underline;
         public int Fill;
 
-        public static readonly CharFormat Default = new CharFormat { Theme = Word.WdThemeColorIndex.wdNotThemeColor };
+        public static readonly CharFormat Default = new CharFormat { Theme = Wd.NotThemeColor };
     }
 
     public enum RevisionKind
@@ -49,7 +65,8 @@ namespace GarlaRen.OfficeHost.Word
         public bool IsMark => Control != null;
     }
 
-    public class HostDocument : Word.Document
+    [ComInterface("Microsoft.Office.Interop.Word.Document")]
+    public class HostDocument : HostObject
     {
         private readonly List<WeakReference<HostRange>> liveRanges = new List<WeakReference<HostRange>>();
         private int nextControlId = 1000001;
@@ -67,25 +84,22 @@ namespace GarlaRen.OfficeHost.Word
         public string Name { get; }
         public List<Cell> Cells { get; } = new List<Cell>();
         public List<HostContentControl> Controls { get; } = new List<HostContentControl>();
-        public Word.WdLanguageID LanguageID { get; set; } = Word.WdLanguageID.wdEnglishUS;
+        public int LanguageID { get; set; } = Wd.EnglishUS;
 
-        public Word.Application Application { get; }
-        public Word.Window ActiveWindow { get; }
-        public CommandBars CommandBars { get; }
-        public Word.Bookmarks Bookmarks { get; } = new HostBookmarks();
+        public HostApplication Application { get; }
+        public HostWindow ActiveWindow { get; }
+        public HostCommandBars CommandBars { get; }
+        public HostBookmarks Bookmarks { get; } = new HostBookmarks();
         public int CompatibilityMode => 15;
-        public Word.WdProtectionType ProtectionType => Word.WdProtectionType.wdNoProtection;
+        public int ProtectionType => Wd.NoProtection;
         public bool TrackRevisions { get; set; }
-        public Word.Range Content => new HostRange(this, 0, Cells.Count);
-        public Word.ContentControls ContentControls => new HostContentControls(this, null);
-        public Word.Fields Fields => new HostFields();
-        public Word.ReadabilityStatistics ReadabilityStatistics => new HostReadabilityStatistics(this);
+        public HostRange Content => new HostRange(this, 0, Cells.Count);
+        public HostContentControls ContentControls => new HostContentControls(this, null);
+        public HostFields Fields => new HostFields();
+        public HostReadabilityStatistics ReadabilityStatistics => new HostReadabilityStatistics(this);
+        public HostParagraphs Paragraphs => new HostParagraphs(this);
 
-        public Word.Paragraphs Paragraphs => new HostParagraphs(this);
-
-        public event Word.DocumentEvents2_ContentControlOnEnterEventHandler ContentControlOnEnter;
-
-        public Word.Range Range(object Start, object End)
+        public HostRange Range(object Start, object End)
         {
             int start = Start is int s ? s : 0;
             int end = End is int e ? e : Cells.Count;
@@ -98,11 +112,7 @@ namespace GarlaRen.OfficeHost.Word
 
         public void Save() => Log("Document.Save");
 
-        internal HostApplication Host => (HostApplication)Application;
-
-        internal void Log(string message) => Host.Log(message);
-
-        internal void RaiseContentControlOnEnter(HostContentControl control) => ContentControlOnEnter?.Invoke(control);
+        internal void Log(string message) => Application.Log(message);
 
         /// <summary>
         /// The text the user sees: no content control marks, no zero-width spaces.
@@ -220,10 +230,11 @@ namespace GarlaRen.OfficeHost.Word
 
         /// <summary>
         /// Content controls whose content shares at least one position with the range, in document
-        /// order.
+        /// order; a control that holds the whole range is its parent, not one of these.
         /// </summary>
         internal IEnumerable<HostContentControl> ControlsIn(int start, int end) =>
-            Controls.Where(c => Math.Max(c.InnerStart, start) < Math.Min(c.InnerEnd, end)).OrderBy(c => c.InnerStart).ToList();
+            Controls.Where(c => Math.Max(c.InnerStart, start) < Math.Min(c.InnerEnd, end) && !(c.InnerStart <= start && end <= c.InnerEnd))
+                .OrderBy(c => c.InnerStart).ToList();
 
         internal HostContentControl ParentControl(int start, int end) =>
             Controls.Where(c => c.InnerStart <= start && end <= c.InnerEnd).OrderBy(c => c.InnerEnd - c.InnerStart).FirstOrDefault();
@@ -262,7 +273,8 @@ namespace GarlaRen.OfficeHost.Word
         }
     }
 
-    public class HostContentControl : Word.ContentControl
+    [ComInterface("Microsoft.Office.Interop.Word.ContentControl")]
+    public class HostContentControl : HostObject
     {
         private readonly HostDocument document;
         private string placeholder;
@@ -280,17 +292,17 @@ namespace GarlaRen.OfficeHost.Word
         public int InnerStart => document.IndexOf(StartMark) + 1;
         public int InnerEnd => document.IndexOf(EndMark);
 
-        public Word.Range Range => new HostRange(document, InnerStart, InnerEnd);
+        public HostRange Range => new HostRange(document, InnerStart, InnerEnd);
         public bool LockContents { get; set; }
         public string ID { get; }
         public string Tag { get; set; }
-        public Word.WdColor Color { get; set; }
-        public Word.WdContentControlAppearance Appearance { get; set; }
-        public Word.BuildingBlock PlaceholderText => placeholder == null ? null : new HostBuildingBlock(placeholder);
+        public int Color { get; set; }
+        public int Appearance { get; set; }
+        public HostBuildingBlock PlaceholderText => placeholder == null ? null : new HostBuildingBlock(placeholder);
 
         public string Placeholder => placeholder;
 
-        public void SetPlaceholderText(Word.BuildingBlock BuildingBlock, Word.Range Range, string Text)
+        public void SetPlaceholderText(object BuildingBlock, object Range, string Text)
         {
             placeholder = Text;
         }
@@ -301,7 +313,8 @@ namespace GarlaRen.OfficeHost.Word
         }
     }
 
-    public class HostBuildingBlock : Word.BuildingBlock
+    [ComInterface("Microsoft.Office.Interop.Word.BuildingBlock")]
+    public class HostBuildingBlock : HostObject
     {
         public HostBuildingBlock(string value)
         {
@@ -314,7 +327,8 @@ namespace GarlaRen.OfficeHost.Word
     /// <summary>
     /// The content controls of a document or of a range; Item takes an ID or a one-based index.
     /// </summary>
-    public class HostContentControls : Word.ContentControls
+    [ComInterface("Microsoft.Office.Interop.Word.ContentControls")]
+    public class HostContentControls : HostObject
     {
         private readonly HostDocument document;
         private readonly HostRange range;
@@ -330,7 +344,7 @@ namespace GarlaRen.OfficeHost.Word
 
         public int Count => Items.Count;
 
-        public Word.ContentControl Item(object Index)
+        public HostContentControl Item(object Index)
         {
             var control = Index is int i ? Items.ElementAtOrDefault(i - 1) : Items.FirstOrDefault(c => c.ID == (string)Index);
             if (control == null)
@@ -338,9 +352,9 @@ namespace GarlaRen.OfficeHost.Word
             return control;
         }
 
-        public Word.ContentControl Add(Word.WdContentControlType Type, ref object Range)
+        public HostContentControl Add(int Type, ref object Range)
         {
-            var range = Range as HostRange ?? (HostRange)document.Host.Selection.Range;
+            var range = Range as HostRange ?? document.ActiveWindow.Selection.Range;
             return document.AddControl(range);
         }
 
@@ -350,7 +364,8 @@ namespace GarlaRen.OfficeHost.Word
     /// <summary>
     /// One tracked revision; its range is taken when it is found and moves with later edits.
     /// </summary>
-    public class HostRevision : Word.Revision
+    [ComInterface("Microsoft.Office.Interop.Word.Revision")]
+    public class HostRevision : HostObject
     {
         private readonly HostRange range;
 
@@ -361,15 +376,16 @@ namespace GarlaRen.OfficeHost.Word
         }
 
         public RevisionKind Kind { get; }
-        public Word.Range Range => range;
+        public HostRange Range => range;
 
         public void Reject()
         {
-            range.Document2.ResolveRevisions(range.StartPos, range.EndPos, false);
+            range.Doc.ResolveRevisions(range.StartPos, range.EndPos, false);
         }
     }
 
-    public class HostRevisions : Word.Revisions
+    [ComInterface("Microsoft.Office.Interop.Word.Revisions")]
+    public class HostRevisions : HostObject
     {
         private readonly HostDocument document;
         private readonly int start;
@@ -395,24 +411,27 @@ namespace GarlaRen.OfficeHost.Word
     /// <summary>
     /// No fields: the stand-in documents are plain text.
     /// </summary>
-    public class HostFields : Word.Fields
+    [ComInterface("Microsoft.Office.Interop.Word.Fields")]
+    public class HostFields : HostObject
     {
         public int Count => 0;
 
-        public IEnumerator GetEnumerator() => Enumerable.Empty<Word.Field>().GetEnumerator();
+        public IEnumerator GetEnumerator() => Enumerable.Empty<object>().GetEnumerator();
     }
 
     /// <summary>
     /// No bookmarks: the stand-in documents are plain text.
     /// </summary>
-    public class HostBookmarks : Word.Bookmarks
+    [ComInterface("Microsoft.Office.Interop.Word.Bookmarks")]
+    public class HostBookmarks : HostObject
     {
-        public Word.Bookmark Item(ref object Index) => throw new COMException("The requested member of the collection does not exist.");
+        public object Item(ref object Index) => throw new COMException("The requested member of the collection does not exist.");
 
         public bool Exists(string Name) => false;
     }
 
-    public class HostParagraphs : Word.Paragraphs
+    [ComInterface("Microsoft.Office.Interop.Word.Paragraphs")]
+    public class HostParagraphs : HostObject
     {
         private readonly HostDocument document;
 
@@ -423,7 +442,7 @@ namespace GarlaRen.OfficeHost.Word
 
         public IEnumerator GetEnumerator()
         {
-            var paragraphs = new List<Word.Paragraph>();
+            var paragraphs = new List<HostParagraph>();
             for (int start = 0, i = 0; i < document.Cells.Count; i++)
             {
                 if (document.Cells[i].Char == '\r')
@@ -436,29 +455,32 @@ namespace GarlaRen.OfficeHost.Word
         }
     }
 
-    public class HostParagraph : Word.Paragraph
+    [ComInterface("Microsoft.Office.Interop.Word.Paragraph")]
+    public class HostParagraph : HostObject
     {
-        public HostParagraph(Word.Range range)
+        public HostParagraph(HostRange range)
         {
             Range = range;
         }
 
-        public Word.Range Range { get; }
+        public HostRange Range { get; }
 
         /// <summary>
         /// Plain text has no paragraph borders.
         /// </summary>
-        public Word.Borders Borders { get; set; } = new HostBorders();
+        public object Borders { get; set; } = new HostBorders();
     }
 
-    public class HostBorders : Word.Borders
+    [ComInterface("Microsoft.Office.Interop.Word.Borders")]
+    public class HostBorders : HostObject
     {
-        public Word.Border this[Word.WdBorderType Index] => new HostBorder();
+        public HostBorder this[int Index] => new HostBorder();
 
-        public IEnumerator GetEnumerator() => Enumerable.Empty<Word.Border>().GetEnumerator();
+        public IEnumerator GetEnumerator() => Enumerable.Empty<object>().GetEnumerator();
     }
 
-    public class HostBorder : Word.Border
+    [ComInterface("Microsoft.Office.Interop.Word.Border")]
+    public class HostBorder : HostObject
     {
         public bool Visible { get; set; }
     }

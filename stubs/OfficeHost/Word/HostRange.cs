@@ -1,15 +1,15 @@
 // Stand-in for Microsoft Word's Range, Selection and Font, which cannot run here: plain in-memory
 // versions behind the project's own Word interop interfaces, with only the members GarlaRen calls.
 // Positions count characters and content control marks; Text leaves the marks out, as Word does.
+// Each class stands for the interop interface its [ComInterface] names (see ComStandIn).
 using System;
 using System.Linq;
-using System.Runtime.InteropServices;
+using GarlaRen.OfficeHost.Office;
 
 namespace GarlaRen.OfficeHost.Word
 {
-    using Word = Microsoft.Office.Interop.Word;
-
-    public class HostRange : Word.Range
+    [ComInterface("Microsoft.Office.Interop.Word.Range")]
+    public class HostRange : HostObject
     {
         internal readonly HostDocument Doc;
         internal int StartPos;
@@ -22,8 +22,6 @@ namespace GarlaRen.OfficeHost.Word
             EndPos = Clamp(Math.Max(start, end));
             document.Track(this);
         }
-
-        internal HostDocument Document2 => Doc;
 
         private int Clamp(int position) => Math.Max(0, Math.Min(position, Doc.Cells.Count));
 
@@ -62,51 +60,51 @@ namespace GarlaRen.OfficeHost.Word
             }
         }
 
-        public Word.Range Duplicate => new HostRange(Doc, StartPos, EndPos);
+        public HostRange Duplicate => new HostRange(Doc, StartPos, EndPos);
 
-        public Word.Application Application => Doc.Application;
+        public HostApplication Application => Doc.Application;
 
-        public Word.Document Document => Doc;
+        public HostDocument Document => Doc;
 
-        public Word.ContentControls ContentControls => new HostContentControls(Doc, this);
+        public HostContentControls ContentControls => new HostContentControls(Doc, this);
 
-        public Word.ContentControl ParentContentControl => Doc.ParentControl(StartPos, EndPos);
+        public HostContentControl ParentContentControl => Doc.ParentControl(StartPos, EndPos);
 
-        public Word.Fields Fields => new HostFields();
+        public HostFields Fields => new HostFields();
 
-        public Word.Font Font => new HostFont(this);
+        public HostFont Font => new HostFont(this);
 
-        public Word.Revisions Revisions => new HostRevisions(Doc, StartPos, EndPos);
+        public HostRevisions Revisions => new HostRevisions(Doc, StartPos, EndPos);
 
-        public Word.Find Find => new HostFind(this);
+        public HostFind Find => new HostFind(this);
 
         public bool GrammarChecked { get; set; }
 
         public bool SpellingChecked { get; set; }
 
-        public Word.WdLanguageID LanguageID
+        public int LanguageID
         {
             get => Doc.LanguageID;
             set => Doc.LanguageID = value;
         }
 
-        public Word.WdStoryType StoryType => Word.WdStoryType.wdMainTextStory;
+        public int StoryType => Wd.MainTextStory;
 
         /// <summary>
         /// Indexed by WdInformation; only the page number is asked for (a page is 3000 characters).
         /// </summary>
-        public dynamic Information => new HostInformation(EndPos);
+        public object Information => new HostInformation(EndPos);
 
         /// <summary>
         /// Every paragraph has Word's "Normal" style.
         /// </summary>
-        public dynamic Style => new HostStyle("Normal");
+        public object Style => new HostStyle("Normal");
 
         public void CheckGrammar() => Doc.Log("Range.CheckGrammar");
 
         public void Collapse(ref object Direction)
         {
-            if (Direction is Word.WdCollapseDirection d ? d == Word.WdCollapseDirection.wdCollapseEnd : Direction is int i && i == 0)
+            if (Direction != null && Direction != Type.Missing && Convert.ToInt32(Direction) == Wd.CollapseEnd)
                 StartPos = EndPos;
             else
                 EndPos = StartPos;
@@ -128,7 +126,7 @@ namespace GarlaRen.OfficeHost.Word
             return before - Doc.Cells.Count;
         }
 
-        public bool InRange(Word.Range Range) => StartPos >= Range.Start && EndPos <= Range.End;
+        public bool InRange(object Range) => StartPos >= ((HostRange)Range).StartPos && EndPos <= ((HostRange)Range).EndPos;
 
         public void InsertAfter(string Text)
         {
@@ -164,7 +162,7 @@ namespace GarlaRen.OfficeHost.Word
         /// </summary>
         public int StartOf(ref object Unit, ref object Extend)
         {
-            RequireUnit(Unit, Word.WdUnits.wdParagraph);
+            RequireUnit(Unit, Wd.Paragraph);
             int old = StartPos;
             int start = StartPos;
             while (start > 0 && Doc.Cells[start - 1].Char != '\r')
@@ -179,26 +177,26 @@ namespace GarlaRen.OfficeHost.Word
         /// Only the next run of like formatting is asked for: the run after the one at a collapsed
         /// range, or the run from the end of a range; null at the end of the document.
         /// </summary>
-        public Word.Range Next(ref object Unit, ref object Count)
+        public HostRange Next(ref object Unit, ref object Count)
         {
-            RequireUnit(Unit, Word.WdUnits.wdCharacterFormatting);
+            RequireUnit(Unit, Wd.CharacterFormatting);
             int from = StartPos == EndPos ? RunEnd(StartPos) : EndPos;
             if (from >= Doc.Cells.Count)
                 return null;
             return new HostRange(Doc, from, RunEnd(from));
         }
 
-        public void Select() => Doc.Host.Select(Doc, StartPos, EndPos, false);
+        public void Select() => Doc.Application.Select(Doc, StartPos, EndPos, false);
 
         private int MovePosition(int position, object unit, object countObject)
         {
             int count = countObject is int c ? c : 1;
-            var units = unit is Word.WdUnits u ? u : unit is int i ? (Word.WdUnits)i : Word.WdUnits.wdCharacter;
+            int units = unit == null || unit == Type.Missing ? Wd.Character : Convert.ToInt32(unit);
             switch (units)
             {
-                case Word.WdUnits.wdCharacter:
+                case Wd.Character:
                     return Clamp(position + count);
-                case Word.WdUnits.wdParagraph:
+                case Wd.Paragraph:
                     for (; count > 0 && position < Doc.Cells.Count; count--)
                     {
                         while (position < Doc.Cells.Count && Doc.Cells[position].Char != '\r')
@@ -206,7 +204,7 @@ namespace GarlaRen.OfficeHost.Word
                         position = Clamp(position + 1);
                     }
                     return position;
-                case Word.WdUnits.wdCharacterFormatting:
+                case Wd.CharacterFormatting:
                     for (; count > 0 && position < Doc.Cells.Count; count--)
                         position = RunEnd(position);
                     return position;
@@ -224,9 +222,9 @@ namespace GarlaRen.OfficeHost.Word
             return position;
         }
 
-        private static void RequireUnit(object unit, Word.WdUnits expected)
+        private static void RequireUnit(object unit, int expected)
         {
-            if (!(unit is Word.WdUnits u && u == expected) && !(unit is int i && i == (int)expected))
+            if (unit == null || unit == Type.Missing || Convert.ToInt32(unit) != expected)
                 throw new NotSupportedException("The stand-in Word supports only " + expected + " here, not " + unit);
         }
     }
@@ -243,10 +241,11 @@ namespace GarlaRen.OfficeHost.Word
             this.position = position;
         }
 
-        public int this[Word.WdInformation information] => 1 + position / 3000;
+        public int this[object information] => 1 + position / 3000;
     }
 
-    public class HostStyle : Word.Style
+    [ComInterface("Microsoft.Office.Interop.Word.Style")]
+    public class HostStyle : HostObject
     {
         public HostStyle(string name)
         {
@@ -259,13 +258,14 @@ namespace GarlaRen.OfficeHost.Word
     /// <summary>
     /// The font of a range, read from its first character and set on all of them.
     /// </summary>
-    public class HostFont : Word.Font
+    [ComInterface("Microsoft.Office.Interop.Word.Font")]
+    public class HostFont : HostObject
     {
         private readonly HostRange range;
 
         public HostFont(HostRange range)
         {
-            this.range = range.Duplicate as HostRange;
+            this.range = range.Duplicate;
         }
 
         internal CharFormat Format
@@ -291,24 +291,25 @@ namespace GarlaRen.OfficeHost.Word
             set => Change(f => { f.StrikeThrough = value; return f; });
         }
 
-        public Word.WdUnderline Underline
+        public int Underline
         {
             get => Format.Underline;
             set => Change(f => { f.Underline = value; return f; });
         }
 
-        public Word.WdColor Color
+        public int Color
         {
-            get => (Word.WdColor)Format.Rgb;
-            set => Change(f => { f.Rgb = (int)value; f.Theme = Word.WdThemeColorIndex.wdNotThemeColor; return f; });
+            get => Format.Rgb;
+            set => Change(f => { f.Rgb = value; f.Theme = Wd.NotThemeColor; return f; });
         }
 
-        public Word.ColorFormat TextColor => new HostColorFormat(this, false);
+        public HostColorFormat TextColor => new HostColorFormat(this, false);
 
-        public Word.FillFormat Fill => new HostFillFormat(this);
+        public HostFillFormat Fill => new HostFillFormat(this);
     }
 
-    public class HostFillFormat : Word.FillFormat
+    [ComInterface("Microsoft.Office.Interop.Word.FillFormat")]
+    public class HostFillFormat : HostObject
     {
         private readonly HostFont font;
 
@@ -317,13 +318,14 @@ namespace GarlaRen.OfficeHost.Word
             this.font = font;
         }
 
-        public Word.ColorFormat ForeColor => new HostColorFormat(font, true);
+        public HostColorFormat ForeColor => new HostColorFormat(font, true);
     }
 
     /// <summary>
     /// The text colour, or the fill colour of the text.
     /// </summary>
-    public class HostColorFormat : Word.ColorFormat
+    [ComInterface("Microsoft.Office.Interop.Word.ColorFormat")]
+    public class HostColorFormat : HostObject
     {
         private readonly HostFont font;
         private readonly bool fill;
@@ -340,9 +342,9 @@ namespace GarlaRen.OfficeHost.Word
             set => font.Change(f => { if (fill) f.Fill = value; else f.Rgb = value; return f; });
         }
 
-        public Word.WdThemeColorIndex ObjectThemeColor
+        public int ObjectThemeColor
         {
-            get => fill ? Word.WdThemeColorIndex.wdNotThemeColor : font.Format.Theme;
+            get => fill ? Wd.NotThemeColor : font.Format.Theme;
             set => font.Change(f => { if (!fill) f.Theme = value; return f; });
         }
     }
@@ -350,7 +352,8 @@ namespace GarlaRen.OfficeHost.Word
     /// <summary>
     /// Plain forward search for FindText inside the range; a match becomes the range.
     /// </summary>
-    public class HostFind : Word.Find
+    [ComInterface("Microsoft.Office.Interop.Word.Find")]
+    public class HostFind : HostObject
     {
         private readonly HostRange range;
 
@@ -382,7 +385,8 @@ namespace GarlaRen.OfficeHost.Word
     /// <summary>
     /// The selection of a window; it moves with edits like a range.
     /// </summary>
-    public class HostSelection : Word.Selection
+    [ComInterface("Microsoft.Office.Interop.Word.Selection")]
+    public class HostSelection : HostObject
     {
         internal readonly HostRange Span;
 
@@ -404,32 +408,33 @@ namespace GarlaRen.OfficeHost.Word
         public int Start
         {
             get => Span.StartPos;
-            set => Span.Doc.Host.Select(Span.Doc, value, Math.Max(value, Span.EndPos), false);
+            set => Span.Doc.Application.Select(Span.Doc, value, Math.Max(value, Span.EndPos), false);
         }
 
         public int End
         {
             get => Span.EndPos;
-            set => Span.Doc.Host.Select(Span.Doc, Math.Min(value, Span.StartPos), value, false);
+            set => Span.Doc.Application.Select(Span.Doc, Math.Min(value, Span.StartPos), value, false);
         }
 
-        public Word.Range Range => Span.Duplicate;
+        public HostRange Range => Span.Duplicate;
 
         public void Collapse(object Direction)
         {
-            bool end = Direction is Word.WdCollapseDirection d ? d == Word.WdCollapseDirection.wdCollapseEnd : Direction is int i && i == 0;
-            int at = end ? Span.EndPos : Span.StartPos;
-            Span.Doc.Host.Select(Span.Doc, at, at, false);
+            int at = Direction != null && Direction != Type.Missing && Convert.ToInt32(Direction) == Wd.CollapseEnd ? Span.EndPos : Span.StartPos;
+            Span.Doc.Application.Select(Span.Doc, at, at, false);
         }
 
         /// <summary>
-        /// Selects the first revision that ends after the selection (with Wrap, the first one in
-        /// the document when there is none after it) and returns it, or null.
+        /// Selects the first revision that starts at or after the start of the selection, past the
+        /// revision the selection is (with Wrap, the first one in the document when there is none
+        /// after it) and returns it, or null.
         /// </summary>
-        public Word.Revision NextRevision(object Wrap)
+        public HostRevision NextRevision(object Wrap)
         {
             var runs = Span.Doc.RevisionRuns();
-            var run = runs.FirstOrDefault(r => r.Item2 > Span.EndPos) ?? (Wrap is bool w && w ? runs.FirstOrDefault() : null);
+            var run = runs.FirstOrDefault(r => r.Item1 >= Span.StartPos && !(r.Item1 == Span.StartPos && r.Item2 == Span.EndPos))
+                ?? (Wrap is bool w && w ? runs.FirstOrDefault() : null);
             return SelectRevision(run);
         }
 
@@ -437,18 +442,18 @@ namespace GarlaRen.OfficeHost.Word
         /// Selects the last revision that starts before the selection (with Wrap, the last one in
         /// the document when there is none before it) and returns it, or null.
         /// </summary>
-        public Word.Revision PreviousRevision(object Wrap)
+        public HostRevision PreviousRevision(object Wrap)
         {
             var runs = Span.Doc.RevisionRuns();
             var run = runs.LastOrDefault(r => r.Item1 < Span.StartPos) ?? (Wrap is bool w && w ? runs.LastOrDefault() : null);
             return SelectRevision(run);
         }
 
-        private Word.Revision SelectRevision(Tuple<int, int, RevisionKind> run)
+        private HostRevision SelectRevision(Tuple<int, int, RevisionKind> run)
         {
             if (run == null)
                 return null;
-            Span.Doc.Host.Select(Span.Doc, run.Item1, run.Item2, false);
+            Span.Doc.Application.Select(Span.Doc, run.Item1, run.Item2, false);
             return new HostRevision(Span.Doc, run.Item1, run.Item2, run.Item3);
         }
     }

@@ -4,18 +4,18 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
+using GarlaRen.OfficeHost.Office;
 
 namespace GarlaRen.OfficeHost.Word
 {
-    using Word = Microsoft.Office.Interop.Word;
-
-    public class HostReadabilityStatistics : Word.ReadabilityStatistics
+    [ComInterface("Microsoft.Office.Interop.Word.ReadabilityStatistics")]
+    public class HostReadabilityStatistics : HostObject
     {
         private static readonly Regex WordPattern = new Regex(@"[\p{L}\p{N}]+(['’][\p{L}]+)*");
         private static readonly Regex SentenceEnd = new Regex(@"[.!?]+(?=[\s""'”’)]|$)");
         private static readonly Regex Passive = new Regex(@"\b(am|is|are|was|were|be|been|being)\s+(\w+ly\s+)?\w+(ed|en)\b", RegexOptions.IgnoreCase);
 
-        private readonly List<Word.ReadabilityStatistic> items = new List<Word.ReadabilityStatistic>();
+        private readonly List<HostReadabilityStatistic> items = new List<HostReadabilityStatistic>();
 
         public HostReadabilityStatistics(HostDocument document)
         {
@@ -42,7 +42,7 @@ namespace GarlaRen.OfficeHost.Word
 
         public int Count => items.Count;
 
-        public Word.ReadabilityStatistic Get_Item(object Index) => items[(int)Index - 1];
+        public HostReadabilityStatistic Get_Item(object Index) => items[(int)Index - 1];
 
         private void Add(string name, double value)
         {
@@ -64,7 +64,8 @@ namespace GarlaRen.OfficeHost.Word
         }
     }
 
-    public class HostReadabilityStatistic : Word.ReadabilityStatistic
+    [ComInterface("Microsoft.Office.Interop.Word.ReadabilityStatistic")]
+    public class HostReadabilityStatistic : HostObject
     {
         public HostReadabilityStatistic(string name, float value)
         {

@@ -1,5 +1,6 @@
 namespace GarlaRen.Core.Outlook
 {
+    using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
     using Documents;
     using Injection;
@@ -18,6 +19,7 @@ namespace GarlaRen.Core.Outlook
         /// </summary>
         private readonly IBuilder<IMailItemSource, OutlookApplicationContext> mailItemSourceBuilder;
         private readonly IBuilder<WordDocumentWrapper, WordDocumentContext> documentBuilder;
+        private readonly Dictionary<Microsoft.Office.Interop.Word.Document, WordDocumentWrapper> documents = new Dictionary<Microsoft.Office.Interop.Word.Document, WordDocumentWrapper>();
 
         /// <summary>
         /// Constructs a service provider using the provided source and builder dependencies.
@@ -41,7 +43,7 @@ namespace GarlaRen.Core.Outlook
             // the message.
             var source = mailItemSourceBuilder.BuildFromContext(new OutlookApplicationContext(((dynamic)context).Application));
             var mailItem = source.GetEditorForContext(context);
-            return documentBuilder.BuildFromContext(new WordDocumentContext(mailItem)).RakeService;
+            return GetDocumentWrapper(mailItem).RakeService;
         }
 
         /// <summary>
@@ -52,7 +54,23 @@ namespace GarlaRen.Core.Outlook
             // Same lookup as the rake service, but returns the document half of the built wrapper.
             var source = mailItemSourceBuilder.BuildFromContext(new OutlookApplicationContext(((dynamic)context).Application));
             var mailItem = source.GetEditorForContext(context);
-            return documentBuilder.BuildFromContext(new WordDocumentContext(mailItem)).Document;
+            return GetDocumentWrapper(mailItem).Document;
+        }
+
+        /// <summary>
+        /// Gets the cached wrapper of the message's editor, building it on first use, so what is
+        /// set on its rake service (SetSet's product type) lasts, as in Word.
+        /// </summary>
+        private WordDocumentWrapper GetDocumentWrapper(Microsoft.Office.Interop.Word.Document editor)
+        {
+            WordDocumentWrapper wrapper;
+            if (!documents.TryGetValue(editor, out wrapper))
+            {
+                wrapper = documentBuilder.BuildFromContext(new WordDocumentContext(editor));
+                documents.Add(editor, wrapper);
+            }
+
+            return wrapper;
         }
 
         /// <summary>
