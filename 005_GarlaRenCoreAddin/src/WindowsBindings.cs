@@ -44,7 +44,7 @@ namespace GarlaRen.Core.Addin
             else
             {
                 kernel.Bind<ILicenseFactory>().To<RetailWindowsLicenseFactory>();
-                kernel.Bind<IShouldAllowPurchase>().To<EnterprisePreventsPurchase>();
+                kernel.Bind<IShouldAllowPurchase>().To<BrowserVersionAllowsPurchase>();
             }
 
             kernel.Bind<IApplicationEvents>()

@@ -38,17 +38,21 @@ namespace GarlaRen.OfficeHost
   track on | off       Word's Track Changes
   auto SetSet <n> | auto DoRake                  call the automation object with the active document
   service <member>     a member of the document's rake service (Accept, Reject, GoToNext, IsSuggestionSelected, ...)
-  answer <button>      press this button on the next dialog (default: its Cancel or close button)
+  answer <button>[, <button>...]                 press these buttons in turn on the next dialog (default: its Cancel or close button)
+  fill [<text>]        type this text into the next dialog's text box, a key at a time (no text: clear the box)
   hold <ms>            keep each dialog open this long before answering it
   shot <file.png> [<dialog class>]               take a screenshot while the next (such) dialog is open
   wait <ms>            let the host idle
   engine               whether the engine's data has loaded
   open <file> | close  open another document, close the active one
-  quit";
+  quit
+Lines ""startup answer|fill|hold|shot ..."" first in the input apply to the dialogs the add-in shows while it starts.";
 
         private readonly TextWriter output;
         private readonly ConcurrentQueue<string> commands = new ConcurrentQueue<string>();
         private readonly Queue<string> answers = new Queue<string>();
+        private readonly Queue<string> fills = new Queue<string>();
+        private readonly Dictionary<Form, Queue<string>> presses = new Dictionary<Form, Queue<string>>();
         private readonly Dictionary<Form, DateTime> dialogs = new Dictionary<Form, DateTime>();
         private HostApplication word;
         private OutlookHost outlook;
@@ -153,10 +157,23 @@ namespace GarlaRen.OfficeHost
                     StartPosition = FormStartPosition.Manual, Location = new System.Drawing.Point(-100, -100), Size = new System.Drawing.Size(1, 1)
                 };
                 _ = mainWindow.Handle;
+                // "startup" lines, first in the input, set up the answers to the dialogs the
+                // add-in shows while it starts, before the first idle pass could show them.
+                var lines = input.GetEnumerator();
+                var next = new List<string>();
+                while (lines.MoveNext())
+                {
+                    if (!lines.Current.StartsWith("startup "))
+                    {
+                        next.Add(lines.Current);
+                        break;
+                    }
+                    Execute(lines.Current.Substring(8));
+                }
                 Start(documentPath, useRevisions);
                 var feeder = new Thread(() =>
                 {
-                    foreach (var line in input)
+                    foreach (var line in next.Concat(Rest(lines)))
                     {
                         commands.Enqueue(line);
                         Wake();
@@ -181,6 +198,12 @@ namespace GarlaRen.OfficeHost
                 dialogTimer?.Dispose();
                 mainWindow?.Dispose();
             }
+        }
+
+        private static IEnumerable<string> Rest(IEnumerator<string> lines)
+        {
+            while (lines.MoveNext())
+                yield return lines.Current;
         }
 
         private void Start(string documentPath, bool useRevisions)
@@ -342,6 +365,12 @@ namespace GarlaRen.OfficeHost
                     return;
                 case "answer":
                     answers.Enqueue(argument.Trim());
+                    return;
+                case "fill":
+                    fills.Enqueue(argument);
+                    return;
+                case "startup":
+                    Write("startup lines come first, before any other command");
                     return;
                 case "hold":
                     holdMilliseconds = int.Parse(argument.Trim());
@@ -525,11 +554,12 @@ namespace GarlaRen.OfficeHost
                 if (!dialogs.TryGetValue(form, out var shown))
                 {
                     dialogs[form] = shown = DateTime.Now;
-                    Write("dialog " + form.GetType().Name + " \"" + form.Text + "\": " + string.Join(" | ", Texts(form)));
+                    Write("dialog " + form.GetType().Name + " \"" + form.Text + "\": " + string.Join(" | ", Texts(form).Concat(Images(form))));
                     // Windows paints a new form once even where child controls cover it all; Mono
                     // does not, and a dialog that waits for its first paint (the readability
                     // progress) would wait for ever. The host asks for that first paint.
                     form.Invalidate();
+                    Fill(form);
                 }
                 if (form.GetType().Name.EndsWith("ProgressDialog") && (DateTime.Now - shown).TotalSeconds < 60)
                     continue;
@@ -541,7 +571,9 @@ namespace GarlaRen.OfficeHost
                     Screenshot(shotPath);
                     shotPath = null;
                 }
-                var answer = answers.Count > 0 ? answers.Dequeue() : null;
+                if (!presses.TryGetValue(form, out var pressing))
+                    presses[form] = pressing = new Queue<string>(answers.Count > 0 ? answers.Dequeue().Split(new[] { ", " }, StringSplitOptions.None) : new string[] { null });
+                var answer = pressing.Dequeue();
                 var button = answer == null ? form.CancelButton as Button :
                     Controls(form).OfType<Button>().FirstOrDefault(b => b.Visible && b.Text.Replace("&", string.Empty).Equals(answer, StringComparison.OrdinalIgnoreCase));
                 if (button != null)
@@ -549,12 +581,37 @@ namespace GarlaRen.OfficeHost
                     Write("  answered: " + button.Text.Replace("&", string.Empty));
                     typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
                 }
+                if (form.Visible && pressing.Count > 0)
+                {
+                    // The dialog stays open for the next button (a wizard's next page).
+                    dialogs[form] = DateTime.Now;
+                    Write("  now: " + string.Join(" | ", Texts(form).Concat(Images(form))));
+                    continue;
+                }
                 if (form.Visible)
                 {
                     if (button == null)
                         Write(answer == null ? "  closed" : "  no button \"" + answer + "\"; closed");
                     form.Close();
                 }
+            }
+        }
+
+        /// <summary>
+        /// Types the queued texts into the dialog's text box a key at a time, as the user does (the
+        /// dialog's TextChanged handler runs at each key), and writes what the dialog then shows.
+        /// </summary>
+        private void Fill(Form form)
+        {
+            var box = Controls(form).OfType<TextBox>().FirstOrDefault(b => b.Visible && b.Enabled);
+            while (box != null && fills.Count > 0)
+            {
+                var text = fills.Dequeue();
+                if (text.Length == 0)
+                    box.Clear();
+                foreach (var key in text)
+                    box.AppendText(key.ToString());
+                Write((text.Length == 0 ? "  cleared" : "  typed \"" + text + "\"") + ": " + string.Join(" | ", Texts(form)));
             }
         }
 
@@ -568,6 +625,9 @@ namespace GarlaRen.OfficeHost
 
         private static IEnumerable<Control> Controls(Control parent) =>
             parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+
+        private static IEnumerable<string> Images(Form form) =>
+            Controls(form).OfType<PictureBox>().Where(p => p.Visible && p.Image != null).Select(p => "[image " + p.Image.Width + "x" + p.Image.Height + "]");
 
         private static IEnumerable<string> Texts(Form form) =>
             Controls(form).Where(c => c.Visible && !string.IsNullOrWhiteSpace(c.Text) && !(c is Form))
