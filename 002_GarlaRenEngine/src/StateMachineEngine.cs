@@ -91,10 +91,16 @@ namespace GarlaRen.Engine
 					r.Run(lexedSentence);
 				});
 
+				// A Noop suggests no edit: it is not handed on, and from its start on it drops the
+				// suggestions of the rules in its disable list (its own and those it names).
+				var found = rules.SelectMany(r => r.Suggestions).ToList();
+				var noops = found.Where(s => s.DisableList.Count > 0).ToList();
+
 				// Set 0 suggestions are shifted back by 10000 so they sort ahead of those from
 				// other sets at any realistic position; for example, set 0 at word 5 sorts as
 				// -9995, before set 1 at word 2.
-				return rules.SelectMany(r => r.Suggestions).OrderBy(s => s.RuleId.SetNumber != 0 ? s.MatchStart : s.MatchStart - 10000).ToList();
+				return found.Where(s => !noops.Any(n => s.MatchStart >= n.MatchStart && n.DisableList.Contains(s.RuleId.RuleID)))
+					.OrderBy(s => s.RuleId.SetNumber != 0 ? s.MatchStart : s.MatchStart - 10000).ToList();
 			}
 
 			return new List<ISuggestion>();

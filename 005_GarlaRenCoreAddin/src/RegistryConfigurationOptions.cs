@@ -13,6 +13,7 @@ namespace GarlaRen.Core.Addin
         private const RegistryHive ReadOnlyConfgurationRegistryHive = RegistryHive.LocalMachine;
 
         private const string UsersGuidePathValueName = "UsersGuide";
+        private const string ExternalTelemetryPathValueName = "ExternalTelemetry";
         private const string FirstRunValueName = "FirstRun";
         private const string ProductTypeValueName = "ProductType";
         private const string ShowPlainWritingWarningValueName = "WarnPlainWriting";
@@ -54,6 +55,8 @@ namespace GarlaRen.Core.Addin
         }
 
         public string UsersGuidePath => readonlyKey.GetValue(UsersGuidePathValueName).ToString();
+
+        public string ExternalTelemetryPath => readonlyKey.GetValue(ExternalTelemetryPathValueName) as string;
 
         public int SuggestionsAccepted
         {

@@ -42,6 +42,16 @@ namespace GarlaRen.Tests
         }
 
         [Fact]
+        public void NoopRulesSuggestNothing()
+        {
+            // Set 0's Noops 6589 and 8628 match the full stop; the rules they disable (9166, 6590,
+            // 8629) name no word the word data holds, so none can match.
+            var engine = new StateMachineEngine { Sentence = "The tenant keeps every right .".Split(' ') };
+
+            Assert.Empty(engine.GenerateSuggestionParallel(0));
+        }
+
+        [Fact]
         public void RuleHashesAreCollectedFromTheRuleTrees()
         {
             Assert.Equal("d4mYSVzoW6eRXWPaX1zNjw==", EngineData.Default.RuleHashes.Value[804]);

@@ -57,7 +57,7 @@ namespace GarlaRen.Tests
                 "RejectAllButton", "print");
             var parts = Regex.Split(output, "> print");
             Assert.DoesNotContain("error", output);
-            Assert.Contains("interest in the property.\n«»«»The court, as a rule, will not", parts[1]);
+            Assert.Contains("interest in the property.\nThe court, as a rule, will not", parts[1]);
             Assert.Contains("rights in «[-and to -]»the goods", parts[1]);
             Assert.Contains("\"and to \"", parts[1]);
             Assert.Contains("rights in and to the goods", parts[2]);
@@ -73,7 +73,7 @@ namespace GarlaRen.Tests
             Assert.Contains("IsSuggestionSelected = True", output);
             Assert.Contains("AcceptSuggestionContextMenuButton (button) label=\"Accept Suggestion\" visible=true", output);
             Assert.Matches("selection: 2\\d\\d-2\\d\\d \"and to \"", output);
-            Assert.Contains("selection: 93-110 \", as a rule,  \"", output);
+            Assert.Contains("selection: 85-102 \", as a rule,  \"", output);
             Assert.Contains("IsOnlySuggestionSelected = True", output);
         }
 

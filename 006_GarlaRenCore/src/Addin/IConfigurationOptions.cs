@@ -9,6 +9,8 @@ namespace GarlaRen.Core.Addin
     {
         string UsersGuidePath { get; }
 
+        string ExternalTelemetryPath { get; }
+
         int SuggestionsAccepted { get; set; }
 
         bool FirstRun { get; }

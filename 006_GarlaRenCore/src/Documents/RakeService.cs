@@ -131,6 +131,10 @@ namespace GarlaRen.Core.Documents
         {
         }
 
+        protected virtual void OnReject(RuleIdentifier ruleId)
+        {
+        }
+
         protected virtual bool CreateSuggestion(ISuggestion suggestion, IList<IRange> words)
         {
             // A null from the builder means the suggestion was dropped, so it is not counted.

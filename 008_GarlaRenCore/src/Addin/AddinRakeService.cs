@@ -11,8 +11,8 @@ namespace GarlaRen.Core.Addin
     {
         private readonly ITelemetryListener telemetryListener;
 
-        public AddinRakeService(IDocument document, IEngine engine, ISuggestionBuilder suggestionBuilder, ISuggestionStore suggestionStore, ISentenceFilter sentenceFilter, IBuilder<IRakeOperation, RakeOperationContext> operationBuilder, ITelemetryListener telemetryListener)
-            : base(document, engine, suggestionBuilder, suggestionStore, sentenceFilter, operationBuilder)
+        public AddinRakeService(IDocument document, IEngine engine, ISuggestionBuilder suggestionBuilder, ISuggestionStore suggestionStore, ISentenceFilter sentenceFilter, IBuilder<IRakeOperation, RakeOperationContext> operationBuilder, IConfigurationOptions configurationOptions, ITelemetryListener telemetryListener)
+            : base(document, engine, suggestionBuilder, suggestionStore, sentenceFilter, operationBuilder, configurationOptions)
         {
             this.telemetryListener = telemetryListener;
         }
