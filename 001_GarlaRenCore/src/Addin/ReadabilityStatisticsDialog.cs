@@ -43,15 +43,15 @@ namespace GarlaRen.Core.Addin
 
       var readingScoreColor = statistics.ReadingScoreColor;
 
-      // A rating colour also reveals the reading-ease and reading-level panels, but not the
-      // grade-level panel.
+      // A rating colour also reveals the reading-ease and reading-level panels when their scores
+      // are present, but not the grade-level panel.
       if( readingScoreColor.HasValue )
       {
         var readingScoreColorValue = readingScoreColor.GetValueOrDefault();
 
         sentencesTable.Visible = true;
-        readingEasePanel.Visible = true;
-        readingLevelPanel.Visible = true;
+        readingEasePanel.Visible = statistics.FleschReadingEaseScore.HasValue;
+        readingLevelPanel.Visible = statistics.ReadingLevelScore.HasValue;
 
         // The value is packed ARGB with alpha in the top byte, so an alpha of 0 draws nothing.
         colorPanel.BackColor = Color.FromArgb( (Int32)readingScoreColorValue );
@@ -69,7 +69,7 @@ namespace GarlaRen.Core.Addin
         var readingEase = readingEaseScoreValue.GetValueOrDefault();
 
         readingEasePanel.Visible = true;
-        readingEaseGraph.Tag = readingEase;
+        readingEaseGraph.Tag = (Single)readingEase / 10;
         readingEaseScore.Text = String.Format( "{0:N0}/100", readingEase );
       }
 
@@ -80,8 +80,8 @@ namespace GarlaRen.Core.Addin
         var gradeLevel = gradeLevelScoreValue.GetValueOrDefault();
 
         gradeLevelPanel.Visible = true;
-        gradeLevelGraph.Tag = gradeLevel;
-        // Only the label is capped at 18, so 21 shows "18/18". The graph Tag keeps the raw value.
+        gradeLevelGraph.Tag = (Single)gradeLevel * 10 / MaximumGradeLevel;
+        // Only the label is capped at 18, so 21 shows "18/18". The graph Tag is scaled but not capped.
         gradeLevelScore.Text = String.Format( "{0:N0}/{1}", Math.Min( gradeLevel, MaximumGradeLevel ), MaximumGradeLevel );
       }
 
@@ -272,6 +272,7 @@ namespace GarlaRen.Core.Addin
       // Tag must hold a boxed Single, since unboxing needs that exact type. A Tag of 10 fills the
       // whole bar: on a 286 px graph, 5 gives 143 px.
       e.Graphics.FillRectangle( brush, new RectangleF( 0, 0, graph.Width * (Single)graph.Tag / 10, graph.Height ) );
+      brush.Dispose();
     }
 
     protected override void Dispose( Boolean disposing )
