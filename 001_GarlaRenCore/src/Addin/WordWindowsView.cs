@@ -3,7 +3,7 @@ using GarlaRen.Core.Word;
 
 namespace GarlaRen.Core.Addin
 {
-    public class WordWindowsView : WordView
+    public partial class WordWindowsView : WordView
     {
         private readonly IReadabilityStatisticsCompiler statisticsCompiler;
 
