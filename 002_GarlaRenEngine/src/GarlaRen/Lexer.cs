@@ -13,7 +13,7 @@ namespace GarlaRen
                                                         "sun", "mon", "tue", "wed", "thu", "fri", "sat", "tues", "thurs", "thur" };
         private static Char[] allQuoteSet, closeQuoteSet;             
 
-        private static string[] fm_numberString = { "zero", "two", "three", "four", "five", "six", "seven", "eight", "nine",
+        private static string[] fm_numberString = { "zero", "one", "two", "three", "four", "five", "six", "seven", "eight", "nine",
                                                      "ten", "eleven", "twelve", "thirteen", "fourteen", "fifteen", "sixteen", "seventeen", "eighteen", "nineteen",
                                                      "twenty", "thirty", "forty", "fifty", "sixty", "seventy", "eighty", "ninety",
                                                      "hundred", "thousand", "million", "billion", "trillion", "and", "-" };
@@ -154,7 +154,6 @@ namespace GarlaRen
                     return false;
             }
 
-            // The list has no "one", so "one" never starts or continues a written number here.
             foreach (String number in fm_numberString)
             {
                 if (number.Equals(word))
@@ -669,9 +668,7 @@ namespace GarlaRen
                                 }
 
                                 string peekAheadString = (i + 1 < lexSet.Length) ? lexSet[i + 1].Trim() : " ";
-                                // The joined text keeps its original casing, so the lookup
-                                // succeeds only when the compound is lower case in inputSet.
-                                foundposition = Lexer.search(newWord);
+                                foundposition = Lexer.search(newWord.ToLower());
 
                                 int peekAheadfoundposition = Lexer.search(peekAheadString), pos = 0;
                                 if (-1 < peekAheadfoundposition)
@@ -835,7 +832,7 @@ namespace GarlaRen
 
                                 // If no closing token was found, i equals lexSet.Length here and
                                 // nothing more is appended.
-                                if (i < lexSet.Length)
+                                if (i > origi && i < lexSet.Length)
                                 {
                                     modifiedWord = modifiedWord + inputSet[i];
                                 }
@@ -880,17 +877,11 @@ namespace GarlaRen
                                     {
                                         while (true)
                                         {
-                                            if (i + 1 < inputSet.Length && (inputSet[i + 1].Equals(",")))
-                                            {
-                                                gst = gst + inputSet[i + 1];
-                                                i = i + 1;
-                                            }
-
-                                            if (!(i + 1 < inputSet.Length && isNumber(inputSet[i + 1])))
+                                            if (!(i + 2 < inputSet.Length && inputSet[i + 1].Equals(",") && isNumber(inputSet[i + 2])))
                                                 break;
 
-                                            gst = gst + inputSet[i + 1];
-                                            i = i + 1;
+                                            gst = gst + inputSet[i + 1] + inputSet[i + 2];
+                                            i = i + 2;
 
                                             if (i + 1 < inputSet.Length)
                                             {
@@ -927,12 +918,12 @@ namespace GarlaRen
                                             .setType(WordWord.WordType.integer)
                                             .setPartOfSpeech(nounNumberTag));
                                 }
-                                else if (i + 1 < inputSet.Length)
+                                else
                                 {
                                     String gst = inputSet[i];
                                     int gsi = i;
 
-                                    if (inputSet[i + 1].Trim().Equals("%"))
+                                    if (i + 1 < inputSet.Length && inputSet[i + 1].Trim().Equals("%"))
                                     {
                                         gst = gst + inputSet[i + 1];
                                         i = i + 1;
@@ -1114,7 +1105,7 @@ namespace GarlaRen
 
                                 while (true)
                                 {
-                                    if (i + 1 < inputSet.Length && inputSet[i + 1].Equals(","))
+                                    if (i + 2 < inputSet.Length && inputSet[i + 1].Equals(",") && isNumber(inputSet[i + 2]))
                                     {
                                         gst = gst + inputSet[i + 1];
                                         i = i + 1;
