@@ -248,6 +248,10 @@ namespace GarlaRen
                         if (-1 != node.get_2_Parameter())
                         {
                             beginWordNumber = m_numberLocation[node.get_2_Parameter(), 0];
+                            if (-1 == m_sentence[beginWordNumber].getWord())
+                            {
+                                return "";
+                            }
                             int verbNum = m_verbNumber[param];
                             // The target form is taken from the word at the second parameter's
                             // element, so the output follows the tense of another word in the
@@ -270,7 +274,11 @@ namespace GarlaRen
                                         if (NOMINALIZATION == (pool[j]))
                                         {
                                             // verbKey may be -1 on this path, if the other word
-                                            // has no form bits.
+                                            // has no form bits. Then nothing is produced.
+                                            if (0 > verbKey)
+                                            {
+                                                return "";
+                                            }
                                             return m_dictionary[m_verbDictionary[m_verbNumber[m_nounToVerb[param]]][verbKey]] + " ";
                                         }
                                     }
