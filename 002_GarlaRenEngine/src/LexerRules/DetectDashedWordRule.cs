@@ -37,7 +37,7 @@ namespace GarlaRen.Engine.LexerRules
                     // input a single space is looked up instead.
                     var nextWord = index + 1 < lowerInput.Length ? lowerInput[index + 1].Trim() : " ";
 
-                    var searchIndex = lexer.Search(word);
+                    var searchIndex = lexer.Search(string.Join("", lowerInput, start, index - start + 1));
                     var phraseIndex = lexer.Search(nextWord);
 
                     // If the following word is not in the dictionary, the result falls through to
