@@ -61,7 +61,7 @@ namespace GarlaRen.Engine.LexerRules
 
                 // The closing token is appended only when one was found before input ended. Tokens
                 // are joined without separators.
-                if (index < lowerInput.Length)
+                if (index > start && index < lowerInput.Length)
                 {
                     quotedString += rawInput[index];
                 }
