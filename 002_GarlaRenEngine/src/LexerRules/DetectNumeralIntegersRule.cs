@@ -48,21 +48,16 @@ namespace GarlaRen.Engine.LexerRules
                         }
                         else
                         {
-                            // Absorbs further comma groups, e.g. "1,000,000". The loop stops at
-                            // the first token after a comma that is not a number.
+                            // Absorbs further comma groups, e.g. "1,000,000". The loop stops before
+                            // a comma that is not followed by a number.
                             while (true)
                             {
-                                if (index + 1 < rawInput.Length && rawInput[index + 1].Equals(","))
-                                {
-                                    integer += rawInput[index + 1];
-                                    index++;
-                                }
-                                if (index + 1 >= rawInput.Length || !Lexer.IsNumber(normalizedInput[index + 1]))
+                                if (index + 2 >= rawInput.Length || !rawInput[index + 1].Equals(",") || !Lexer.IsNumber(normalizedInput[index + 2]))
                                 {
                                     break;
                                 }
-                                integer += rawInput[index + 1];
-                                index++;
+                                integer += rawInput[index + 1] + rawInput[index + 2];
+                                index += 2;
                                 if (index + 1 >= rawInput.Length || !rawInput[index + 1].Trim().Equals("%"))
                                 {
                                     continue;
@@ -110,9 +105,8 @@ namespace GarlaRen.Engine.LexerRules
                         }
                         return new LexerRuleResult(wordPosition, start, -1, integer, PartOfSpeech.SingularNoun | PartOfSpeech.Adjective, wordType, false, false, AdjectiveType.None, index - start + 1);
                     }
-                    // A number that is the last token yields an empty word list and still consumes
-                    // one token.
-                    return new LexerRuleResult(new System.Collections.Generic.List<WordWord>(), 1);
+                    // A number that is the last token becomes a single Integer token.
+                    return new LexerRuleResult(wordPosition, index, -1, rawInput[index], PartOfSpeech.SingularNoun | PartOfSpeech.Adjective, WordType.Integer, false, false, AdjectiveType.None, 1);
 
                 }
                 catch (OverflowException)
