@@ -414,7 +414,7 @@ namespace GarlaRen.Engine.LexerRules {
     /// </summary>
     public class DetectWrittenIntegersRule : ILexerRule {
         
-        static readonly string[] NumberWords = new string[] { "zero", "two", "three", "four", "five", "six", "seven", "eight",
+        static readonly string[] NumberWords = new string[] { "zero", "one", "two", "three", "four", "five", "six", "seven", "eight",
             "nine", "ten", "eleven", "twelve", "thirteen", "fourteen", "fifteen", "sixteen", "seventeen", "eighteen", "nineteen", "twenty",
             "thirty", "forty", "fifty", "sixty", "seventy", "eighty", "ninety", "hundred", "thousand", "million", "billion", "trillion" };
 
