@@ -94,6 +94,7 @@ namespace GarlaRen.Engine
 			{
 				// The writer must be closed before its file can be read and deleted.
 				logFile.Close();
+				logFile = null;
 				string tmpdir = Path.Combine(FolderPath, "Archive");
 				if (!Directory.Exists(tmpdir))
 					Directory.CreateDirectory(tmpdir);
