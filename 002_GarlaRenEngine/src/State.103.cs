@@ -1381,7 +1381,6 @@ namespace GarlaRen.Engine
                     new Element(1),
                     new Element(5),
                     new Element(2),
-                    new Element(2),
                     new Element(3),
                     new Element(4),
                     new Word(5780)
