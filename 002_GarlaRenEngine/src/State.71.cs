@@ -504,7 +504,7 @@ namespace GarlaRen.Engine
                 new OR( new StateMachineEntry[]{ new Adverb().Capture(5), new True() }),
                 new PresentParticiple().Capture(6),
                 new Replace( 8193, "yictNzhIV6xQKTdMQVVIvA==", new AND( new StateMachineEntry[] {
-                    new Element( 2 ), new Function( 100 , new Element( 3 ), 1 ), new Element( 4 ), new Function( 100 , new Element( 6 ), 1 ) }, -1 ) ) }, 8193);
+                    new Element( 2 ), new Function( 100 , new Element( 3 ), 1 ), new Element( 4 ), new Element( 5 ), new Function( 100 , new Element( 6 ), 1 ) }, -1 ) ) }, 8193);
 
             // The entries are passed to the OR in array order. A reordering or a gap in the array
             // carries directly into the returned tree.
