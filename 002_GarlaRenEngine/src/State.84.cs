@@ -125,9 +125,9 @@ namespace GarlaRen.Engine {
                     new Word(95827),
                     new Word(94383),
                     new Word(76349)
-                  })
+                  }).Capture(4)
                 }, -1)
-              }).Capture(4),
+              }),
               new Word(98964),
               new Replace(2227, "omNfqIVMgRv9KTVO24XFNw==",
                 new AND(new StateMachineEntry[] {
