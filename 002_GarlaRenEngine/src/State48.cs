@@ -105,7 +105,7 @@ namespace GarlaRen.Engine
 			ret.Add(new Word("Orthodox Easter"));
 			ret.Add(new Word("Patriots Day"));
 			ret.Add(new Word("Patriots'"), new Word(26298));
-			ret.Add(new Word("Pentecost Monda"));
+			ret.Add(new Word("Pentecost Monday"));
 			ret.Add(new Word("Persian New Year"));
 			ret.Add(new Word("Pioneer Day"));
 			ret.Add(new Word("Presidents Day"));
