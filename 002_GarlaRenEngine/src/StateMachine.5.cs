@@ -332,6 +332,10 @@ namespace GarlaRen.Engine
                         {
                             return string.Empty;
                         }
+                        if (m_sentence[m_numberLocationLower[node.Parameter2]].Word == -1)
+                        {
+                            return null;
+                        }
                         int param1VerbNumber = lexer.EngineData.VerbNumber[param1];
                         int param2VerbIndex = decryptVerbIndex(lexer.EngineData.VerbIndex[m_sentence[m_numberLocationLower[node.Parameter2]].Word]);
                         if ((param1VerbNumber > -1) && (param1VerbNumber < lexer.EngineData.VerbDictionary.Length)
@@ -340,7 +344,7 @@ namespace GarlaRen.Engine
                             return lexer.EngineData.Dictionary[lexer.EngineData.VerbDictionary[param1VerbNumber][param2VerbIndex]];
                         }
 
-                        if (lexer.EngineData.PartsOfSpeech[param1].HasAny(PartOfSpeech.SingularNoun | PartOfSpeech.PluralNoun))
+                        if (lexer.EngineData.PartsOfSpeech[param1].HasAny(PartOfSpeech.SingularNoun | PartOfSpeech.PluralNoun) && (param2VerbIndex > -1))
                         {
                             int[] row = searchPool(param1);
                             if (row.Length > 0)
@@ -1150,9 +1154,15 @@ namespace GarlaRen.Engine
             // reference is therefore enough to discard every entry a failed sub-match added.
             int[] oldTrace = trace;
 
-            this.BeforeMatch?.Invoke(node, m_sentence[sentenceIndex].WordPosition);
+            if (sentenceIndex < m_sentence.Count)
+            {
+                this.BeforeMatch?.Invoke(node, m_sentence[sentenceIndex].WordPosition);
+            }
             bool ret = this.parseCore(node, ref sentenceIndex, tab, ref trace);
-            this.AfterMatch?.Invoke(node, m_sentence[sentenceIndex].WordPosition, ret);
+            if (sentenceIndex < m_sentence.Count)
+            {
+                this.AfterMatch?.Invoke(node, m_sentence[sentenceIndex].WordPosition, ret);
+            }
 
             if (!ret)
             {
@@ -2359,7 +2369,7 @@ namespace GarlaRen.Engine
                             if ((innerAction.Type == ActionType.Insert) && !hasInsert)
                             {
                                 hasInsert = true;
-                                adjusted.AddAction(new SuggestionAction(innerAction.StartingWord, article + " " + innerAction.NewWords));
+                                adjusted.AddAction(new SuggestionAction(innerAction.StartingWord - 1, article + " " + innerAction.NewWords));
                             }
                             else
                             {
