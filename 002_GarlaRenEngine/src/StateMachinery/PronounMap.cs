@@ -102,7 +102,7 @@ namespace GarlaRen.Engine.StateMachinery
             new[] { "hers",   "her" },
             new[] { "ours",   "us" },
             new[] { "yours",  "you" },
-            new[] { "theirs", "their" },
+            new[] { "theirs", "them" },
             new[] { "zirs",   "zir" },
             new[] { "vers",   "ver" },
             new[] { "xirs",   "xem" },
