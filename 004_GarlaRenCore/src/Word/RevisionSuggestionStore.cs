@@ -107,6 +107,7 @@ namespace GarlaRen.Core.Word
             var originalRange = selection.Range.Duplicate;
             var r = (Microsoft.Office.Interop.Word.Range)((IWordRange)range).Range;
             selection.Start = r.Start;
+            selection.End = r.Start;
             var next = AggregateForward(r.End);
             var result = next != null && range.OverlapsRange(next);
             originalRange.Select();
