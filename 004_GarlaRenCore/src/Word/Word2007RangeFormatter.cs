@@ -59,7 +59,7 @@ namespace GarlaRen.Core.Word
 				// iterations.
 				paragraphRange = paragraphRange.Next(Word.WdUnits.wdCharacterFormatting, 1);
 			}
-			while (paragraphRange.Start < range.End);
+			while (paragraphRange != null && paragraphRange.Start < range.End);
 		}
 
 		/// <summary>
