@@ -36,6 +36,10 @@ namespace GarlaRen.Core.Addin
 				Invoke(new DownloadProgressChangedEventHandler(DownloadProgressChanged),sender,e);
 				return;
 			}
+			if (e.TotalBytesToReceive < 0)
+			{
+				return;
+			}
 			progressBar.Maximum = (int) (e.TotalBytesToReceive);
 			progressBar.Value = (int) (e.BytesReceived);
 			// For example, 5,242,880 of 10,485,760 bytes shows 5120, 10240 and 50.
