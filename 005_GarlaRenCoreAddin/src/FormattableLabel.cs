@@ -18,15 +18,16 @@ namespace GarlaRen.Core.Addin
     public override Size GetPreferredSize(Size proposedSize)
     {
 
-      int width = proposedSize.Width, height = proposedSize.Height;
+      int width = 0, height = 0;
 
       // A zero or negative width means the text is measured with no width limit.
-      if(width <= 0)
+      if(proposedSize.Width <= 0)
       {
         proposedSize = new Size(int.MaxValue, proposedSize.Height);
       }
 
-      foreach(var item in MeasureText(CreateGraphics(), proposedSize))
+      using(var graphics = CreateGraphics())
+      foreach(var item in MeasureText(graphics, proposedSize))
       {
         if(item.Item1.Right > width) width = item.Item1.Right;
         if(item.Item1.Bottom > height) height = item.Item1.Bottom;
@@ -56,6 +57,9 @@ namespace GarlaRen.Core.Addin
       {
         TextRenderer.DrawText(e.Graphics, item.Item3, item.Item2 ? boldFont : Font, item.Item1.Location, ForeColor);
       }
+
+      brush.Dispose();
+      boldFont.Dispose();
     }
 
 
@@ -122,6 +126,8 @@ namespace GarlaRen.Core.Addin
       }
       // The last line never triggers a wrap, so it is added here.
       results.AddRange(AdjustLine(line, size.Width));
+
+      boldFont.Dispose();
 
       return results;
     }
