@@ -228,6 +228,7 @@ namespace GarlaRen.Core.Addin
 
             switch (result)
             {
+                case OK:
                 case CANCEL:
                     return TaskDialogResult.FirstButton;
 
