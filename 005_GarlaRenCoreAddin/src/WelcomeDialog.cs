@@ -39,6 +39,16 @@ namespace GarlaRen.Core.Addin
             welcomeLabel.Text = resourceBinder.GetResourceString(welcomeTextKeys[currentIndex]);
             welcomeImage.Image = welcomeImages[currentIndex];
 
+            // With a single page, the first page is also the last one
+            if (welcomeImages.Count == 1)
+            {
+                usersGuideButton.Visible = true;
+
+                rightButton.Text = okLabel;
+                rightButton.DialogResult = DialogResult.OK;
+                rightButton.Click -= RightButtonClick;
+            }
+
             base.OnShown(e);
         }
 
