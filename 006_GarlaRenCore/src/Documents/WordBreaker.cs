@@ -21,6 +21,8 @@ namespace GarlaRen.Core.Documents
       TPointer startOfText = null;
       
       TPointer start = null;
+      // Position of the first word when it began in an earlier fragment than its break.
+      TPointer firstWordStart = null;
       while ( reader.Read() )
       {
         // Remembers where text began so wordless text can still be returned as one range.
@@ -41,7 +43,7 @@ namespace GarlaRen.Core.Documents
             if (start == null)
             {
               // VSTO Editor has an extra space at the start of the first word in a new sentence.
-              start = reader.GetPointerAtOffset(wordBreaker.FirstNonWhitespace);
+              start = firstWordStart ?? reader.GetPointerAtOffset(wordBreaker.FirstNonWhitespace);
             }
 
             if (!reader.IsRangeEmpty(start, pointer))
@@ -51,6 +53,11 @@ namespace GarlaRen.Core.Documents
             // Each break starts the next range, so whitespace after a word stays in that word's
             // range.
             start = pointer;
+          }
+
+          if (start == null && firstWordStart == null && !string.IsNullOrWhiteSpace(reader.Text))
+          {
+            firstWordStart = reader.GetPointerAtOffset(wordBreaker.FirstNonWhitespace);
           }
         }
       }
