@@ -41,11 +41,15 @@ namespace GarlaRen.Core.Injection
         private static bool AreTypesEqual(Type lhs, Type rhs)
         {
             // IsEquivalentTo is used only when at least one side is not generic. For two generics
-            // the type definitions are never compared, only the argument count and each argument
+            // the type definitions are compared first, then the argument count and each argument
             // in turn.
             if (!lhs.IsGenericType || !rhs.IsGenericType)
             {
                 return lhs.IsEquivalentTo(rhs);
+            }
+            if (!lhs.GetGenericTypeDefinition().IsEquivalentTo(rhs.GetGenericTypeDefinition()))
+            {
+                return false;
             }
 
             var leftArguments = lhs.GetGenericArguments();
