@@ -69,8 +69,9 @@ namespace GarlaRen.Core.Word
 			}
 			else
 			{
-				// The Tag is left untouched here, so any older Tag text gets appended on read.
+				// The Tag is cleared here, so no older Tag text gets appended on read.
 				control.SetPlaceholderText(null, null, base64ConvertedString);
+				control.Tag = string.Empty;
 			}
 		}
 	}
