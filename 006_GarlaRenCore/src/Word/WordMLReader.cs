@@ -113,16 +113,18 @@ namespace GarlaRen.Core.Word
         // The first Read moves the subtree reader onto the run element itself, so the loop sees
         // only its children.
         reader.Read();
-        while (reader.Read())
+        bool alreadyAdvanced = false;
+        while (alreadyAdvanced || reader.Read())
         {
+            alreadyAdvanced = false;
             // expects reader pointing to current relevant element
             if (reader.NodeType == XmlNodeType.Element && reader.NamespaceURI == WordMLNamespace)
             {
                 switch (reader.LocalName)
                 {
                     // ReadElementContentAsString leaves the reader after the end tag, so the
-                    // loop's next Read may step past a sibling.
-                    case TextLocalName: paragraphText.Append(reader.ReadElementContentAsString()); break;
+                    // loop's next Read is skipped for that node.
+                    case TextLocalName: paragraphText.Append(reader.ReadElementContentAsString()); alreadyAdvanced = true; break;
                     default: 
                         if (ElementMap.ContainsKey(reader.LocalName))
                         {
@@ -150,6 +152,13 @@ namespace GarlaRen.Core.Word
         private bool ReadAllInlines()
         {
             var paragraphText = new StringBuilder();
+            if (reader.NodeType == XmlNodeType.Element && reader.IsEmptyElement
+                && reader.NamespaceURI == WordMLNamespace && reader.LocalName == ParagraphLocalName)
+            {
+                Text = paragraphText.ToString();
+                Context = StructuredDocumentContext.Text;
+                return true;
+            }
             while (reader.Read())
             {
                 // expects reader pointing to start of text, and cursor to stop at end of text

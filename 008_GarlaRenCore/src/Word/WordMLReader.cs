@@ -125,6 +125,12 @@ namespace GarlaRen.Core.Word {
 
         private bool ReadAllInlines() {
             var paragraphText = new StringBuilder();
+            if (this.reader.NodeType == XmlNodeType.Element && this.reader.IsEmptyElement
+                && this.reader.NamespaceURI == WordMLNamespace && this.reader.LocalName == ParagraphLocalName) {
+                this.Text = paragraphText.ToString();
+                this.Context = StructuredDocumentContext.Paragraph;
+                return true;
+            }
             while (this.reader.Read()) {
                 if (this.reader.NamespaceURI == WordMLNamespace) {
                     switch (this.reader.NodeType) {
