@@ -188,9 +188,9 @@ namespace GarlaRen.Core.Word
                 
                 if (beforeRange != null) {
                     // With no preceding subrange the insert happens at the control start, so a
-                    // stretched before-range is moved to start just past the control end.
+                    // stretched before-range is moved to start just past the inserted text.
                     if (afterRange == null && beforeLength != (beforeRange.End - beforeRange.Start)) {
-                        beforeRange.Start = contentControl.Range.End + 1;
+                        beforeRange.Start = insertRange.End;
                     }
                     else if (beforeLength != (beforeRange.End - beforeRange.Start)) {
                         beforeRange.Start = insertRange.End;
@@ -202,7 +202,7 @@ namespace GarlaRen.Core.Word
                     if (afterLength != (afterRange.End - afterRange.Start)) {
                         // The after-range is pulled back to end just before the inserted text, so
                         // the two spans never overlap.
-                        afterRange.End = insertRange.Start - 1;
+                        afterRange.End = insertRange.Start;
                     }
                 }
                 rangeFormatter.FormatInsert(insertRange, serializer.GetRuleId(metadataString));

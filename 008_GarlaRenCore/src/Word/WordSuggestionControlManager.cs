@@ -164,8 +164,8 @@ namespace GarlaRen.Core.Word
                     if (afterRange == null && beforeRangeDelta != beforeRange.End - beforeRange.Start)
                     {
                         // With only beforeRange given, the text went at the control start, so the
-                        // neighbour is pushed past the control end and its marker.
-                        beforeRange.Start = contentControl.Range.End + 1;
+                        // neighbour is moved to start just past the inserted text.
+                        beforeRange.Start = range.End;
                     }
                     else if (beforeRangeDelta != beforeRange.End - beforeRange.Start)
                     {
