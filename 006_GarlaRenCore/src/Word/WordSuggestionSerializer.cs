@@ -95,14 +95,14 @@ namespace GarlaRen.Core.Word
                                                          format.Start, format.End, format.RGB,
                                                          format.ThemeColor, format.StrikeThrough,
                                                          format.Underline)).ToArray();
-            // An empty formatting list gives an empty string, and GetFormats then fails to parse
-            // it as an integer.
+            // An empty formatting list gives an empty string, and GetFormats then yields no
+            // entries for it.
             return String.Join("%", values);
         }
 
         IEnumerable<WordRangeFormatting> GetFormats(string formatString)
         {
-            foreach (var format in formatString.Split('%'))
+            foreach (var format in formatString.Split(new[] { '%' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 // Exactly six integer fields are expected per entry.
                 var values = format.Split('$').Select(val => Int32.Parse(val)).ToArray();
@@ -186,7 +186,7 @@ namespace GarlaRen.Core.Word
 
         IEnumerable<WordRangeFormatting> GetFormats(string formatString)
         {
-            foreach (var format in formatString.Split('%'))
+            foreach (var format in formatString.Split(new[] { '%' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 var formatItems = format.Split('$');
                 // Only the first six fields are integers that must parse; the seventh may be

@@ -122,14 +122,13 @@ namespace GarlaRen.Core.Word
             // Fields are joined with "$" and formats with "%"; all values are integers, so none
             // can contain "$", "%", "#" or "|".
             var output = formatting.Select(format => string.Format("{0}${1}${2}${3}${4}${5}", format.Start, format.End, format.RGB, format.ThemeColor, format.StrikeThrough, format.Underline)).ToArray();
-            // An empty list gives an empty field, which GetFormats then fails to parse with a
-            // FormatException.
+            // An empty list gives an empty field, for which GetFormats then yields no entries.
             return string.Join("%", output);
         }
 
         private IEnumerable<WordRangeFormatting> GetFormats(string formatString)
         {
-            foreach (var format in formatString.Split('%'))
+            foreach (var format in formatString.Split(new[] { '%' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 // Runs lazily: parsing happens only when the insert or delete action enumerates
                 // the formats, so format errors surface inside that action.

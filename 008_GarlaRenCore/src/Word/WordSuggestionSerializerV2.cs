@@ -123,7 +123,7 @@ namespace GarlaRen.Core.Word
 
         private IEnumerable<WordRangeFormatting> GetFormats(string formatString)
         {
-            foreach (var format in formatString.Split('%'))
+            foreach (var format in formatString.Split(new[] { '%' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 var values = format.Split('$');
                 // Only the first six fields must be integers; an entry with fewer than seven

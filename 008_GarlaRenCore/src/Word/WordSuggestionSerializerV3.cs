@@ -154,7 +154,7 @@ namespace GarlaRen.Core.Word
 
         private IEnumerable<WordRangeFormatting> GetFormats(string formatString)
         {
-            foreach (var format in formatString.Split('%'))
+            foreach (var format in formatString.Split(new[] { '%' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 var values = format.Split('$');
                 // As in version 2, the seventh field is required and is parsed leniently into a
