@@ -9,7 +9,7 @@ namespace GarlaRen.Core.Addin
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    public class WindowsOutlookRibbon : OutlookRibbon
+    public partial class WindowsOutlookRibbon : OutlookRibbon
     {
         private readonly IImageProvider imageProvider;
 
