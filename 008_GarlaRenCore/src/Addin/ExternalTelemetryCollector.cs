@@ -148,6 +148,18 @@ namespace GarlaRen.Core.Addin
                     // FileShare.Read lets other processes read the file while this one writes.
                     file = File.Open(path, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.Read);
                 }
+                // A sharing or lock violation is a plain IOException; a missing folder or drive is not retried.
+                catch (IOException e) when (e.GetType() == typeof(IOException))
+                {
+                    if (--attempts == 0)
+                    {
+                        file = null;
+                        break;
+                    }
+                    Thread.Sleep(delay);
+                    delay *= 2;
+                    continue;
+                }
                 catch (UnauthorizedAccessException)
                 {
                     if (--attempts == 0)
