@@ -54,6 +54,7 @@ namespace GarlaRen.Core.Word {
             }
             else {
                 word2010ContentControl.SetPlaceholderText(null, null, base64);
+                word2010ContentControl.Tag = string.Empty;
             }
         }
     }
