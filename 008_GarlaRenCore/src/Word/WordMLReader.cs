@@ -96,11 +96,14 @@ namespace GarlaRen.Core.Word {
         private static void ReadInlinesUntilRunEnd(XmlReader reader, StringBuilder paragraphText) {
 	        // Skips the run element itself so that only its children are read.
 	        reader.Read();
-	        while(reader.Read()) {
+	        bool advanced = false;
+	        while(advanced || reader.Read()) {
+		        advanced = false;
 		        if(reader.NodeType == XmlNodeType.Element && reader.NamespaceURI == WordMLNamespace) {
 			        switch(reader.LocalName) {
 				        case TextLocalName:
 					        paragraphText.Append(reader.ReadElementContentAsString());
+					        advanced = true;
 					        break;
 				        default:
 					        if(ElementMap.ContainsKey(reader.LocalName)) {
