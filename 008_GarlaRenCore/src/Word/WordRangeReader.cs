@@ -137,9 +137,9 @@ namespace GarlaRen.Core.Word
                     {
                         var range = contentControl.Range;
                         // Only controls wholly inside the paragraph and ending before the offset
-                        // shift it; offsets are compared as if relative, so they must be in the
-                        // same coordinates as the range positions.
-                        if (range.Start >= result.Start && range.End <= result.End && range.End < offset)
+                        // shift it; the control end is made relative to the paragraph start so it
+                        // is in the same coordinates as the offset.
+                        if (range.Start >= result.Start && range.End <= result.End && range.End - result.Start < offset)
                         {
                             offset += 3; // +3 for the two extra characters that content controls add, plus one more character added when the content control is created
                             // Each serialized range adds its length too, because the control holds
