@@ -174,9 +174,9 @@ namespace GarlaRen.Core.Word
                 }
                 else if (afterRangeDelta != afterRange.End - afterRange.Start)
                 {
-                    // The swallowed text is trimmed off the end of afterRange, leaving one
-                    // character before the insert.
-                    afterRange.End = range.Start - 1;
+                    // The swallowed text is trimmed off the end of afterRange, so it ends at the
+                    // insert point.
+                    afterRange.End = range.Start;
                 }
 
                 this.rangeFormatter.FormatInsert(range, serializer.GetRuleId(oldMetadata));
