@@ -67,9 +67,9 @@ namespace GarlaRen.Core.Word
 
         public ISuggestionRange GetSuggestionBeforeRange(IRange range)
         {
-            // Suggestions are in document order, so the last one that comes before the range is
-            // the nearest one before it.
-            return Suggestions.LastOrDefault(s => range.CompareTo(s) > 0);
+            // Suggestions are in document order, so the last one that comes before the range and
+            // shares no text with it is the nearest one before it.
+            return Suggestions.LastOrDefault(s => range.CompareTo(s) > 0 && !range.OverlapsRange(s));
         }
 
         public ISuggestionRange GetSuggestionAfterRange(IRange range)

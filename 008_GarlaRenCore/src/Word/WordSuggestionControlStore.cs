@@ -113,8 +113,8 @@ namespace GarlaRen.Core.Word
         public ISuggestionRange GetSuggestionBeforeRange(IRange range)
         {
             // Picks the last suggestion in document order that the given range compares greater
-            // than; only the CompareTo result decides here, with no overlap test.
-            return this.Suggestions.LastOrDefault(s => range.CompareTo(s) > 0);
+            // than and that shares no text with it.
+            return this.Suggestions.LastOrDefault(s => range.CompareTo(s) > 0 && !range.OverlapsRange(s));
         }
 
         /// <summary>
