@@ -141,11 +141,12 @@ namespace GarlaRen.Core.Word
                 // -16777216 is written directly, skipping the theme and fill handling.
                 if (color != -16777216)
                 {
-                    // When a fill is given, only the fill is set and the text colour is left as it
-                    // was.
+                    // When a fill is given, the fill is set as well as the text colour.
                     if (fillColor != null)
                     {
                         fill.ForeColor.RGB = fillColor.Value;
+                        textColor.ObjectThemeColor = themeColor;
+                        textColor.RGB = color;
                     }
                     else
                     {
