@@ -52,6 +52,14 @@ namespace GarlaRen.Tests
         }
 
         [Fact]
+        public void LexerKeepsEachNumberAndQuoteWhole()
+        {
+            var words = Lexer.Default.Lex("’Twas a fee of 1 , 000 , not 5".Split(' '));
+
+            Assert.Equal("’Twas a fee of 1,000 , not 5 xxyx", string.Join(" ", words.Select(w => w.WordString)));
+        }
+
+        [Fact]
         public void RuleHashesAreCollectedFromTheRuleTrees()
         {
             Assert.Equal("d4mYSVzoW6eRXWPaX1zNjw==", EngineData.Default.RuleHashes.Value[804]);
@@ -73,6 +81,17 @@ namespace GarlaRen.Tests
             Assert.Equal("Delete 3 2,Insert 4 0 the evidence", string.Join(",", suggestion.Actions.Select(a => $"{a.Type} {a.StartingWord} {a.NumberOfWords} {a.NewWords?.Trim()}".Trim())));
             Assert.True(newRules > 0 && matches > 0);
             Assert.Same(suggestion, Assert.Single(reported));
+            var wildcards = new AND(new Enabled(), new Word(84795), new Any(), new Any(), new Any(), new Replace(8, "hash", new AND(new Word(98988))));
+            Assert.Empty(engine.GenerateSuggestion(wildcards, null, null));
+        }
+
+        [Fact]
+        public void ChangeTenseAfterAnUnknownWordSuggestsNothing()
+        {
+            var engine = new StateMachineEngine { Sentence = "He read rule 7 again .".Split(' ') };
+            var theRule = new AND(new Enabled(), new Word(84795), new Any().Capture(1), new Replace(8, "hash", new AND(new Function(100, new Word(84795), 1))));
+
+            Assert.Empty(engine.GenerateSuggestion(theRule, null, null));
         }
 
         [Fact]
@@ -91,6 +110,7 @@ namespace GarlaRen.Tests
             Logging.enable_Log(Logging.ERROR, "test", "Engine", basePath);
             Logging.write_Log(Logging.ERROR, "engine failed");
             Logging.disable_Log();
+            Logging.write_Log(Logging.ERROR, "written after the log closed");
 
             var file = Directory.GetFiles(Path.Combine(basePath, "Engine", "Archive")).Single();
             Assert.Contains(",ER,engine failed", File.ReadAllText(file));

@@ -80,8 +80,10 @@ namespace GarlaRen.Tests
         [Fact]
         public void RevisionsModeShowsTrackedChangesAndAcceptsAndRejectsThem()
         {
-            var output = Host.Run(Sample, new[] { "auto DoRake", "print", "select and to", "service Accept", "print", "RejectAllButton", "print" }, useRevisions: true);
+            var output = Host.Run(Sample, new[] { "auto DoRake", "print", "service GoToNext", "service IsSuggestionSelected", "select and to", "service Accept", "print",
+                "RejectAllButton", "print" }, useRevisions: true);
             Assert.Contains("interest in (-and to -)the property.", output);
+            Assert.Contains("IsSuggestionSelected = True", output);
             Assert.Contains("The court(-, as a rule, -)(+ +)will not", output);
             Assert.Contains("interest in the property.", output);
             Assert.DoesNotContain("(", Printed(output));
