@@ -8,7 +8,7 @@ namespace GarlaRen.Core.Word
         /// <summary>
         /// Never called; the empty handlers only refer to each delegate type in code.
         /// </summary>
-        private void ShameOnYou()
+        private void ReferenceEventHandlerTypes()
         {
             // Just call the bindings interfaces to make these accessible
             ApplicationEvents4_StartupEventHandler onStartup = delegate { };
