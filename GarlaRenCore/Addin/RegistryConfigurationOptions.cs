@@ -9,8 +9,8 @@ namespace GarlaRen.Core.Addin
     /// </summary>
     public class RegistryConfigurationOptions : IConfigurationOptions
     {
-        private const RegistryHive MutableConfgurationRegistryHive = RegistryHive.CurrentUser;
-        private const RegistryHive ReadOnlyConfgurationRegistryHive = RegistryHive.LocalMachine;
+        private const RegistryHive MutableConfigurationRegistryHive = RegistryHive.CurrentUser;
+        private const RegistryHive ReadOnlyConfigurationRegistryHive = RegistryHive.LocalMachine;
 
         private const string UsersGuidePathValueName = "UsersGuide";
         private const string ExternalTelemetryPathValueName = "ExternalTelemetry";
@@ -32,10 +32,10 @@ namespace GarlaRen.Core.Addin
         {
             this.constants = constants;
 
-            using (var key = RegistryKey.OpenBaseKey(MutableConfgurationRegistryHive, RegistryView.Default))
+            using (var key = RegistryKey.OpenBaseKey(MutableConfigurationRegistryHive, RegistryView.Default))
                 mutableKey = key.CreateSubKey(constants.ConfigurationRegistrySubKey);
 
-            using (var key = RegistryKey.OpenBaseKey(ReadOnlyConfgurationRegistryHive, RegistryView.Default))
+            using (var key = RegistryKey.OpenBaseKey(ReadOnlyConfigurationRegistryHive, RegistryView.Default))
                 readonlyKey = key.OpenSubKey(constants.ConfigurationRegistrySubKey);
 
             // FirstRun holds the major version of the previous run. A missing value becomes

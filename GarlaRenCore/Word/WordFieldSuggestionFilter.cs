@@ -38,19 +38,19 @@ namespace GarlaRen.Core.Word
 		private bool ActionsCoverNoFields(IList<IRange> words, List<IAction> actions)
 		{
 			// a single suggestion action that covers a field makes the whole suggestion unsafe.
-			bool suggestSafeToCalculateIndicies = true;
+			bool suggestSafeToCalculateIndices = true;
 			foreach (IAction action in actions)
 			{
 				// Only Delete actions are checked; other actions may cover fields
 				// without removing the suggestion.
 				if (action.Type == ActionType.Delete && ActionCoversField(words, action))
 				{
-					suggestSafeToCalculateIndicies = false;
+					suggestSafeToCalculateIndices = false;
 					break;
 				}
 			}
 
-			return suggestSafeToCalculateIndicies;
+			return suggestSafeToCalculateIndices;
 		}
 
 		private bool ActionCoversField(IList<IRange> words, IAction action)
