@@ -84,7 +84,7 @@ namespace GarlaRen.Core.Addin {
             // Trailing underscores are trimmed so several copies of a control, such as
             // "RakeButton_" and "RakeButton", share one image and resource keys. Unknown ids get
             // no image (null).
-            string id = ((string)GetId( control ) ).TrimEnd( '_' );
+            string id = GetId( control ).TrimEnd( '_' );
 
             switch( id ) {
 

@@ -185,8 +185,7 @@ namespace GarlaRen.Core.Addin
         /// </returns>
         protected override bool ShouldRake(object control)
         {
-            // The cast to object matches the service overloads that take an object document.
-            var context = (object)this.GetContext(control);
+            var context = this.GetContext(control);
 
             // If document editing is restricted, display error and return false.
             if (serviceProvider.IsDocumentRestrictedEditing(context))

@@ -259,7 +259,7 @@ namespace GarlaRen.Core.Word
 			{
 				// Statistics are collected first and then yielded, so all COM reads happen before
 				// the first value is given out.
-				yield return new Tuple<string, float>(readabilityStatistic.Name, readabilityStatistic.Value) as Tuple<string, float>;
+				yield return new Tuple<string, float>(readabilityStatistic.Name, readabilityStatistic.Value);
 			}
 		}
 	}

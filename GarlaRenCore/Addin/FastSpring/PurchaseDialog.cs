@@ -163,7 +163,7 @@ namespace GarlaRen.Core.Addin.FastSpring
             // 
             // closeButton
             // 
-            closeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            closeButton.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             closeButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             closeButton.Location = new System.Drawing.Point(651, 696);
             closeButton.Name = "closeButton";
@@ -175,9 +175,9 @@ namespace GarlaRen.Core.Addin.FastSpring
             // 
             // browserBorderPanel
             // 
-            browserBorderPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            browserBorderPanel.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
+            | System.Windows.Forms.AnchorStyles.Right);
             browserBorderPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             browserBorderPanel.Controls.Add(this.coverPanel);
             browserBorderPanel.Controls.Add(this.webBrowser);
@@ -213,7 +213,7 @@ namespace GarlaRen.Core.Addin.FastSpring
             // 
             // openExternalLink
             // 
-            openExternalLink.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            openExternalLink.Anchor = (System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left);
             openExternalLink.AutoSize = true;
             openExternalLink.Location = new System.Drawing.Point(12, 701);
             openExternalLink.Name = "openExternalLink";

@@ -24,7 +24,7 @@ namespace GarlaRen.OfficeHost.Word
         public string Version => "16.0";
         public List<HostDocument> Documents { get; } = new List<HostDocument>();
         public HostDocument ActiveDocument => Documents.Count == 0 ? null : Documents[Documents.Count - 1];
-        public HostWindow ActiveWindow => (HostWindow)ActiveDocument?.ActiveWindow;
+        public HostWindow ActiveWindow => ActiveDocument?.ActiveWindow;
         public HostCommandBars CommandBars { get; }
         public HostSelection Selection => ActiveWindow?.Selection;
         public HostDialogs Dialogs => new HostDialogs(this);
