@@ -729,8 +729,7 @@ namespace GarlaRen.Core.Addin {
             try {
                 // Controls that do not implement the interop IRibbonControl are read through
                 // dynamic binding. The same fallback is used for Id in GetId.
-                var context = (control as Office.IRibbonControl)?.Context ?? ((dynamic)control).Context;
-                return context;
+                return (control as Office.IRibbonControl)?.Context ?? ((dynamic)control).Context;
             }
             catch( COMException ) {
                 // Some COM object may have died and not even be readable.

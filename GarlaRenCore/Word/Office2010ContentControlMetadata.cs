@@ -14,8 +14,7 @@ namespace GarlaRen.Core.Word
 		/// <inheritdoc/>
 		public string GetMetadata(object contentControl)
 		{
-			ContentControl controlObject = contentControl as ContentControl;
-			ContentControl control = controlObject;
+			ContentControl control = contentControl as ContentControl;
 			// Placeholder text comes first: SetMetadata puts the first 255 characters there and
 			// the rest in Tag.
 			string metadataString = control.PlaceholderText.Value + control.Tag;

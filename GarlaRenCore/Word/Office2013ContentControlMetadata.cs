@@ -19,8 +19,7 @@ namespace GarlaRen.Core.Word
 		/// <inheritdoc/>
 		public string GetMetadata(object contentControl)
 		{
-			ContentControl controlObject = contentControl as ContentControl;
-			ContentControl control = controlObject;
+			ContentControl control = contentControl as ContentControl;
 			// An empty or space-only placeholder means the metadata lives in the Tag alone, and
 			// the Tag is returned without decoding.
 			if (string.IsNullOrEmpty(control.PlaceholderText?.Value?.Trim()))
