@@ -35,7 +35,7 @@ namespace GarlaRen.Core.Addin
             kernel.Bind<IVersionInfo>().To(this);
 
             var productConstants = kernel.Get<IProductConstants>();
-            Logging.enable_Log(32783, "GarlaRen", productConstants.LogFileName, GetLogBasePath());
+            Logging.enable_Log(Logging.EngineSW | Logging.ALWAYS, "GarlaRen", productConstants.LogFileName, GetLogBasePath());
             this.addinAssembly = addinAssembly;
         }
 

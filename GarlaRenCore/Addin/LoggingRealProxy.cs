@@ -34,7 +34,7 @@ namespace GarlaRen.Core.Addin
                 {
                     // Logs and rethrows InnerException, the target's own exception, rather than
                     // the reflection wrapper.
-                    Logging.write_Log(15, string.Format("Caught exception calling {0}:\r\n{1}", methodCallMessage.MethodName, ex.InnerException));
+                    Logging.write_Log(Logging.ALWAYS, string.Format("Caught exception calling {0}:\r\n{1}", methodCallMessage.MethodName, ex.InnerException));
                     return new ReturnMessage(ex.InnerException, methodCallMessage);
                 }
             }

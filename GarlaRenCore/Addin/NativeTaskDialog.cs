@@ -19,7 +19,7 @@ namespace GarlaRen.Core.Addin
         private const int CANCEL = 2;
         /// <summary>
         /// Custom button IDs start at 100 so they never collide with the common-button IDs. The
-        /// index + 100 below must stay in step with these constants.
+        /// COMMAND_LINK0 + index below must stay in step with COMMAND_LINK1 and COMMAND_LINK2.
         /// </summary>
         private const int COMMAND_LINK0 = 100;
         private const int COMMAND_LINK1 = 101;
@@ -42,7 +42,7 @@ namespace GarlaRen.Core.Addin
                 .Select((text, index) => new { Text = text, Index = index })
                 .Select(link => new NativeMethods.TASKDIALOG_BUTTON
                 {
-                    nButtonID = link.Index + 100,
+                    nButtonID = COMMAND_LINK0 + link.Index,
                     pszButtonText = link.Text,
                 })
                 .ToArray();
@@ -208,7 +208,7 @@ namespace GarlaRen.Core.Addin
                 .Select((text, index) => new { Text = text, Index = index })
                 .Select(link => new NativeMethods.TASKDIALOG_BUTTON
                 {
-                    nButtonID = link.Index + 100,
+                    nButtonID = COMMAND_LINK0 + link.Index,
                     pszButtonText = link.Text,
                 })
                 .ToArray();

@@ -31,7 +31,7 @@ namespace GarlaRen.Core.Documents
             }
             catch (Exception ex)
             {
-                Logging.write_Log(15, ex.ToString());
+                Logging.write_Log(Logging.ALWAYS, ex.ToString());
                 
                 suggestionRange.Finish();
                 suggestionRange.Reject();
@@ -66,7 +66,7 @@ namespace GarlaRen.Core.Documents
             }
             catch (Exception ex)
             {
-                Logging.write_Log(15, ex.ToString());
+                Logging.write_Log(Logging.ALWAYS, ex.ToString());
                 return null;
             }
         }
