@@ -467,7 +467,7 @@ namespace GarlaRen.Engine
 
                 case FunctionCall.GetSingular:
                     {
-                        string result = this.getPhraseForNumber(param1Lowerbound, param1Upperbound, false, out string throwaway);
+                        string result = this.getPhraseForNumber(param1Lowerbound, param1Upperbound, false, out string lookupPhrase);
                         // The part of speech is read only for a single known word. A multi-word
                         // phrase or unknown word gets 0, which skips the pronoun and noun branches
                         // and returns the text as is.
@@ -510,47 +510,47 @@ namespace GarlaRen.Engine
                             {
                                 // For "ses", two cuts of the dictionary form are tried in turn.
                                 // For example, "buses" tries "bus" and then "buse".
-                                if (0 <= lexer.Search(throwaway.Substring(0, throwaway.Length - 2)))
+                                if (0 <= lexer.Search(lookupPhrase.Substring(0, lookupPhrase.Length - 2)))
                                 {
                                     return result.Substring(0, result.Length - 2);
                                 }
-                                else if (0 <= lexer.Search(throwaway.Substring(0, throwaway.Length - 1)))
+                                else if (0 <= lexer.Search(lookupPhrase.Substring(0, lookupPhrase.Length - 1)))
                                 {
                                     return result.Substring(0, result.Length - 1);
                                 }
                             }
-                            else if (result.EndsWith("zes") && 0 <= lexer.Search(throwaway.Substring(0, throwaway.Length - 2)))
+                            else if (result.EndsWith("zes") && 0 <= lexer.Search(lookupPhrase.Substring(0, lookupPhrase.Length - 2)))
                             {
                                 return result.Substring(0, result.Length - 2);
                             }
-                            else if (result.EndsWith("ches") && 0 <= lexer.Search(throwaway.Substring(0, throwaway.Length - 2)))
+                            else if (result.EndsWith("ches") && 0 <= lexer.Search(lookupPhrase.Substring(0, lookupPhrase.Length - 2)))
                             {
                                 return result.Substring(0, result.Length - 2);
                             }
-                            else if (result.EndsWith("men") && 0 <= lexer.Search(throwaway.Substring(0, throwaway.Length - 3) + "man"))
+                            else if (result.EndsWith("men") && 0 <= lexer.Search(lookupPhrase.Substring(0, lookupPhrase.Length - 3) + "man"))
                             {
                                 return result.Substring(0, result.Length - 3) + "man";
                             }
-                            else if (result.EndsWith("people") && 0 <= lexer.Search(throwaway.Substring(0, throwaway.Length - 6) + "person"))
+                            else if (result.EndsWith("people") && 0 <= lexer.Search(lookupPhrase.Substring(0, lookupPhrase.Length - 6) + "person"))
                             {
                                 return result.Substring(0, result.Length - 6) + "person";
                             }
-                            else if (result.EndsWith("ies") && 0 <= lexer.Search(throwaway.Substring(0, throwaway.Length - 3) + "y"))
+                            else if (result.EndsWith("ies") && 0 <= lexer.Search(lookupPhrase.Substring(0, lookupPhrase.Length - 3) + "y"))
                             {
                                 return result.Substring(0, result.Length - 3) + "y";
                             }
                             else if (result.EndsWith("es"))
                             {
-                                if (0 <= lexer.Search(throwaway.Substring(0, throwaway.Length - 2)))
+                                if (0 <= lexer.Search(lookupPhrase.Substring(0, lookupPhrase.Length - 2)))
                                 {
                                     return result.Substring(0, result.Length - 2);
                                 }
-                                else if (0 <= lexer.Search(throwaway.Substring(0, throwaway.Length - 1)))
+                                else if (0 <= lexer.Search(lookupPhrase.Substring(0, lookupPhrase.Length - 1)))
                                 {
                                     return result.Substring(0, result.Length - 1);
                                 }
                             }
-                            else if (result.EndsWith("s") && 0 <= lexer.Search(throwaway.Substring(0, throwaway.Length - 1)))
+                            else if (result.EndsWith("s") && 0 <= lexer.Search(lookupPhrase.Substring(0, lookupPhrase.Length - 1)))
                             {
                                 return result.Substring(0, result.Length - 1);
                             }
@@ -560,7 +560,7 @@ namespace GarlaRen.Engine
 
                 case FunctionCall.GetPlural:
                     {
-                        string result = this.getPhraseForNumber(param1Lowerbound, param1Upperbound, false, out string throwaway);
+                        string result = this.getPhraseForNumber(param1Lowerbound, param1Upperbound, false, out string lookupPhrase);
                         PartOfSpeech partOfSpeech = (PartOfSpeech)((param1Lowerbound == param1Upperbound) && (m_sentence[param1Lowerbound].Word != -1)
                             ? (int)lexer.EngineData.PartsOfSpeech[m_sentence[param1Lowerbound].Word]
                             : 0);
@@ -597,7 +597,7 @@ namespace GarlaRen.Engine
                             { return result.Substring(0, result.Length - 3) + "men"; }
                             else if (result.EndsWith("person"))
                             {
-                                string candidate = throwaway.Substring(0, throwaway.Length - 6) + "people";
+                                string candidate = lookupPhrase.Substring(0, lookupPhrase.Length - 6) + "people";
                                 if (0 <= lexer.Search(candidate))
                                 {
                                     return result.Substring(0, result.Length - 6) + "people";
