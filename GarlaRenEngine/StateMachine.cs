@@ -617,7 +617,7 @@ namespace GarlaRen.Engine
 
                 case FunctionCall.GetPossessive:
                     {
-                        string result = this.getPhraseForNumber(param1Lowerbound, param1Upperbound, false, out string throwaway);
+                        string result = this.getPhraseForNumber(param1Lowerbound, param1Upperbound, false, out _);
                         PartOfSpeech partOfSpeech = PartOfSpeech.None;
                         // For a single unknown word, the sentence's own part of speech is used.
                         if (param1Lowerbound == param1Upperbound)
@@ -667,7 +667,7 @@ namespace GarlaRen.Engine
                             // "cat's".
                             if (param1Upperbound != -1 && m_sentence[param1Upperbound].IsPlural)
                             {
-                                result = this.getPhraseForNumber(param1Lowerbound, param1Upperbound, true, out throwaway);
+                                result = this.getPhraseForNumber(param1Lowerbound, param1Upperbound, true, out _);
                             }
                             if (result.EndsWith("s"))
                             {
