@@ -1038,8 +1038,7 @@ namespace GarlaRen.Engine
         /// <param name="str">The word to pluralize.</param>
         private string makePlural(string str)
         {
-            string candidate = "";
-            int tryme = -1;
+            string candidate;
             // Pronouns come first. After the irregular forms, suffix rules apply. For example,
             // "box" becomes "boxes", "woman" becomes "women", "city" becomes "cities", and
             // "cactus" becomes "cact" + "i". A "person" compound keeps its singular form when the
@@ -1079,7 +1078,7 @@ namespace GarlaRen.Engine
             else if (str.EndsWith("person"))
             {
                 candidate = str.Substring(0, str.Length - 6) + "people";
-                if (0 <= (tryme = lexer.Search(candidate)))
+                if (0 <= lexer.Search(candidate))
                 { return candidate; }
                 return str; // it is bad, but no other choice
             }
