@@ -1061,19 +1061,18 @@ namespace GarlaRen.Engine
             else if (str.Equals("mouse"))
             { return "mice"; }
             else if (str.Equals("nucleus") || str.Equals("syllabus") || str.Equals("focus") || str.Equals("fungus") || str.Equals("cactus"))
-            { candidate = str.Substring(0, str.Length - 2) + "i"; return candidate; }
+            { return str.Substring(0, str.Length - 2) + "i"; }
             else if (str.Equals("thesis") || str.Equals("crisis"))
-            { candidate = str.Substring(0, str.Length - 2) + "es"; return candidate; }
+            { return str.Substring(0, str.Length - 2) + "es"; }
             else if (str.Equals("index") || str.Equals("appendix"))
-            { candidate = str.Substring(0, str.Length - 2) + "ices"; return candidate; }
+            { return str.Substring(0, str.Length - 2) + "ices"; }
             else if (str.EndsWith("s") || str.EndsWith("z") || str.EndsWith("ch") || str.EndsWith("x"))
             {
                 return str + "es";
             }
             else if (str.EndsWith("man"))
             {
-                candidate = str.Substring(0, str.Length - 3) + "men";
-                return candidate;
+                return str.Substring(0, str.Length - 3) + "men";
             }
             else if (str.EndsWith("person"))
             {
@@ -1084,8 +1083,7 @@ namespace GarlaRen.Engine
             }
             else if (str.EndsWith("y"))
             {
-                candidate = str.Substring(0, str.Length - 1) + "ies";
-                return candidate;
+                return str.Substring(0, str.Length - 1) + "ies";
             }
             return str + "s";
         }
