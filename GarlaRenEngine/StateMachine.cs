@@ -2169,7 +2169,7 @@ namespace GarlaRen.Engine
                             catch (InvalidCastException)
                             {
                                 working = false;
-                                Logging.write_Log(4, "Bad Cast on rule (" + ((Replace)node).RuleNumber + ") \r\n");
+                                Logging.write_Log(Logging.ERROR, "Bad Cast on rule (" + ((Replace)node).RuleNumber + ") \r\n");
                             }
                         }
                         break;
