@@ -16,23 +16,23 @@ namespace GarlaRen.Engine
             // ...). Keep the two equal when a rule is copied or renumbered.
             return
             (
-                StateMachineEntry)(new OR((StateMachineEntry[])new StateMachineEntry[16]
+                StateMachineEntry)(new OR(new StateMachineEntry[16]
                 {
           (StateMachineEntry)new AND(new StateMachineEntry[4]
           {
             (StateMachineEntry) new Enabled(),
-            (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[4]
+            (StateMachineEntry) new AND(new StateMachineEntry[4]
             {
               (StateMachineEntry) new Word(7220U),
               (StateMachineEntry) new Word(99348U),
-              (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+              (StateMachineEntry) new OR(new StateMachineEntry[2]
               {
                 (StateMachineEntry) new Macro("adjectivePhrase"),
                 (StateMachineEntry) new True()
               }),
               (StateMachineEntry) new Word(99891U)
             }, -1).Cut(),
-            (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[3]
+            (StateMachineEntry) new OR(new StateMachineEntry[3]
             {
               (StateMachineEntry) new Word(68659U),
               (StateMachineEntry) new Word(67897U),
@@ -44,16 +44,16 @@ namespace GarlaRen.Engine
             new StateMachineEntry[4]
               {
                 new Enabled(),
-                (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[7]
+                (StateMachineEntry) new OR(new StateMachineEntry[7]
                 {
                   (StateMachineEntry) new Word(1253U),
                   (StateMachineEntry) new Word(2311U),
-                  (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[2]
+                  (StateMachineEntry) new AND(new StateMachineEntry[2]
                   {
                     (StateMachineEntry) new Word(32939U),
-                    (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+                    (StateMachineEntry) new OR(new StateMachineEntry[2]
                     {
-                      (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[2]
+                      (StateMachineEntry) new AND(new StateMachineEntry[2]
                       {
                         (StateMachineEntry) new Word(4259U),
                         (StateMachineEntry) new Word(102044U)
@@ -63,12 +63,12 @@ namespace GarlaRen.Engine
                   }, -1),
                   (StateMachineEntry) new Word(34166U),
                   (StateMachineEntry) new Word(34549U),
-                  (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[2]
+                  (StateMachineEntry) new AND(new StateMachineEntry[2]
                   {
                     (StateMachineEntry) new Word(102044U),
-                    (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+                    (StateMachineEntry) new OR(new StateMachineEntry[2]
                     {
-                      (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[2]
+                      (StateMachineEntry) new AND(new StateMachineEntry[2]
                       {
                         (StateMachineEntry) new Word(4259U),
                         (StateMachineEntry) new Word(32939U)
@@ -78,7 +78,7 @@ namespace GarlaRen.Engine
                   }, -1),
                   (StateMachineEntry) new Word(107265U)
                 }).Cut(),
-            (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[7]
+            (StateMachineEntry) new OR(new StateMachineEntry[7]
             {
               (StateMachineEntry) new PresentParticiple(),
               (StateMachineEntry) new Word(33792U),
@@ -96,9 +96,9 @@ namespace GarlaRen.Engine
             {
               (StateMachineEntry) new Enabled(),
               
-              (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+              (StateMachineEntry) new OR(new StateMachineEntry[2]
               {
-                (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[2]
+                (StateMachineEntry) new AND(new StateMachineEntry[2]
                 {
                   (StateMachineEntry) new Adjective(),
                   (StateMachineEntry) new Word(4259U).Cut()
@@ -107,7 +107,7 @@ namespace GarlaRen.Engine
               }),
 
               (StateMachineEntry) new Word(11066U).Cut(),
-              (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+              (StateMachineEntry) new OR(new StateMachineEntry[2]
               {
                 (StateMachineEntry) new Word(22701U),
                 (StateMachineEntry) new Word(22710U)
@@ -120,7 +120,7 @@ namespace GarlaRen.Engine
             new StateMachineEntry[5]
             {
               (StateMachineEntry) new Enabled(),
-              (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[14]
+              (StateMachineEntry) new OR(new StateMachineEntry[14]
               {
                 (StateMachineEntry) new Article(),
                 (StateMachineEntry) new Word(91893U),
@@ -132,12 +132,12 @@ namespace GarlaRen.Engine
                 (StateMachineEntry) new Word(99192U),
                 (StateMachineEntry) new Word(99402U),
                 (StateMachineEntry) new Word(4797U),
-                (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[2]
+                (StateMachineEntry) new AND(new StateMachineEntry[2]
                 {
                   (StateMachineEntry) new Word(32478U),
-                  (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+                  (StateMachineEntry) new OR(new StateMachineEntry[2]
                   {
-                    (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[2]
+                    (StateMachineEntry) new AND(new StateMachineEntry[2]
                     {
                       (StateMachineEntry) new Word(4259U),
                       (StateMachineEntry) new Word(35838U)
@@ -150,14 +150,14 @@ namespace GarlaRen.Engine
                 (StateMachineEntry) new PossessiveNoun()
               }),
 
-              (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[2]
+              (StateMachineEntry) new AND(new StateMachineEntry[2]
               {
-                (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+                (StateMachineEntry) new OR(new StateMachineEntry[2]
                 {
                   (StateMachineEntry) new Word(107015U),
                   (StateMachineEntry) new True()
                 }),
-                (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[5]
+                (StateMachineEntry) new OR(new StateMachineEntry[5]
                 {
                   (StateMachineEntry) new Word(13751U),
                   (StateMachineEntry) new Word(41921U),
@@ -167,7 +167,7 @@ namespace GarlaRen.Engine
                 })
               }, -1).Cut(),
 
-              (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[14]{
+              (StateMachineEntry) new OR(new StateMachineEntry[14]{
                 (StateMachineEntry) new Word(20204U),
                 (StateMachineEntry) new Word(20207U),
                 (StateMachineEntry) new Word(47005U),
@@ -178,13 +178,13 @@ namespace GarlaRen.Engine
                 (StateMachineEntry) new Word(82153U).Plural(),
                 (StateMachineEntry) new Word(84874U),
                 (StateMachineEntry) new Word(84859U),
-                (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[2]
+                (StateMachineEntry) new AND(new StateMachineEntry[2]
                 {
                   (StateMachineEntry) new Word(84858U),
                   (StateMachineEntry) new Word(31501U)
                 }, -1),
                 (StateMachineEntry) new Word(84874U).Plural(),
-                (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[2]
+                (StateMachineEntry) new AND(new StateMachineEntry[2]
                 {
                   (StateMachineEntry) new Word(84858U),
                   (StateMachineEntry) new Word(31538U)
@@ -198,14 +198,14 @@ namespace GarlaRen.Engine
             new StateMachineEntry[4]
             {
               (StateMachineEntry) new Enabled(),
-              (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[3]
+              (StateMachineEntry) new AND(new StateMachineEntry[3]
               {
-                (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+                (StateMachineEntry) new OR(new StateMachineEntry[2]
                 {
                   (StateMachineEntry) new Word(107015U),
                   (StateMachineEntry) new True()
                 }),
-                (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[10]
+                (StateMachineEntry) new OR(new StateMachineEntry[10]
                 {
                   (StateMachineEntry) new Word(13751U),
                   (StateMachineEntry) new Word(21807U),
@@ -218,22 +218,22 @@ namespace GarlaRen.Engine
                   (StateMachineEntry) new Word(95674U),
                   (StateMachineEntry) new Word(89906U)
                 }),
-                (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+                (StateMachineEntry) new OR(new StateMachineEntry[2]
                 {
-                  (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[3]
+                  (StateMachineEntry) new AND(new StateMachineEntry[3]
                   {
-                    (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[3]
+                    (StateMachineEntry) new OR(new StateMachineEntry[3]
                     {
                       (StateMachineEntry) new Word(4259U),
                       (StateMachineEntry) new Word(68659U),
                       (StateMachineEntry) new Word(8U)
                     }),
-                    (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+                    (StateMachineEntry) new OR(new StateMachineEntry[2]
                     {
                       (StateMachineEntry) new Word(107015U),
                       (StateMachineEntry) new True()
                     }),
-                    (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[10]
+                    (StateMachineEntry) new OR(new StateMachineEntry[10]
                     {
                       (StateMachineEntry) new Word(13751U),
                       (StateMachineEntry) new Word(21807U),
@@ -250,19 +250,19 @@ namespace GarlaRen.Engine
                   (StateMachineEntry) new True()
                 })
               }, -1).Cut(),
-              (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[12]
+              (StateMachineEntry) new OR(new StateMachineEntry[12]
               {
                 (StateMachineEntry) new Word(63118U),
                 (StateMachineEntry) new Word(63118U).Plural(),
                 (StateMachineEntry) new Word(84874U),
                 (StateMachineEntry) new Word(84859U),
-                (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[2]
+                (StateMachineEntry) new AND(new StateMachineEntry[2]
                 {
                   (StateMachineEntry) new Word(84858U),
                   (StateMachineEntry) new Word(31501U)
                 }, -1),
                 (StateMachineEntry) new Word(84874U).Plural(),
-                (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[2]
+                (StateMachineEntry) new AND(new StateMachineEntry[2]
                 {
                   (StateMachineEntry) new Word(84858U),
                   (StateMachineEntry) new Word(31538U)
@@ -288,9 +288,9 @@ namespace GarlaRen.Engine
             (StateMachineEntry) new Enabled(),
             (StateMachineEntry) new Word(56210U).Cut(),
             (StateMachineEntry) new Word(7751U),
-            (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[3]
+            (StateMachineEntry) new AND(new StateMachineEntry[3]
             {
-              (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[4]
+              (StateMachineEntry) new OR(new StateMachineEntry[4]
               {
                 (StateMachineEntry) new Word(4259U),
                 (StateMachineEntry) new Word(68659U),
@@ -313,7 +313,7 @@ namespace GarlaRen.Engine
           {
             (StateMachineEntry) new Enabled(),
             (StateMachineEntry) new Word(96901U).Cut(),
-            (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+            (StateMachineEntry) new OR(new StateMachineEntry[2]
             {
               (StateMachineEntry) new Word(98811U),
               (StateMachineEntry) new Word(98811U).Plural()
@@ -324,7 +324,7 @@ namespace GarlaRen.Engine
           {
             (StateMachineEntry) new Enabled(),
             (StateMachineEntry) new Word(102032U).Cut(),
-            (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+            (StateMachineEntry) new OR(new StateMachineEntry[2]
             {
               (StateMachineEntry) new Word(36886U),
               (StateMachineEntry) new Word(36886U).Plural()
@@ -341,7 +341,7 @@ namespace GarlaRen.Engine
           (StateMachineEntry)new AND(new StateMachineEntry[8]
           {
             (StateMachineEntry) new Enabled(),
-            (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+            (StateMachineEntry) new OR(new StateMachineEntry[2]
             {
               (StateMachineEntry) new Word(8U),
               (StateMachineEntry) new True()
@@ -349,12 +349,12 @@ namespace GarlaRen.Engine
             (StateMachineEntry) new Word(97518U),
             (StateMachineEntry) new Word(52881U),
             (StateMachineEntry) new Word(40617U),
-            (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+            (StateMachineEntry) new OR(new StateMachineEntry[2]
             {
               (StateMachineEntry) new Word(60549U),
               (StateMachineEntry) new Word(106069U)
             }),
-            (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+            (StateMachineEntry) new OR(new StateMachineEntry[2]
             {
               (StateMachineEntry) new Word(8U),
               (StateMachineEntry) new True()
@@ -365,37 +365,37 @@ namespace GarlaRen.Engine
           {
             (StateMachineEntry) new Enabled(),
             (StateMachineEntry) new Word(16U),
-            (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[3]
+            (StateMachineEntry) new OR(new StateMachineEntry[3]
             {
               (StateMachineEntry) new Word(13751U),
               (StateMachineEntry) new Word(89174U),
               (StateMachineEntry) new Word(89906U)
             }),
-            (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+            (StateMachineEntry) new OR(new StateMachineEntry[2]
             {
               (StateMachineEntry) new Word(69369U),
               (StateMachineEntry) new Word(70188U)
             }).Capture(1),
-            (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[3]
+            (StateMachineEntry) new AND(new StateMachineEntry[3]
             {
-              (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[3]
+              (StateMachineEntry) new OR(new StateMachineEntry[3]
               {
                 (StateMachineEntry) new Word(52721U),
                 (StateMachineEntry) new Word(108292U),
-                (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[2]
+                (StateMachineEntry) new AND(new StateMachineEntry[2]
                 {
                   (StateMachineEntry) new Word(45591U),
                   (StateMachineEntry) new Word(9941U)
                 }, -1)
               }),
               (StateMachineEntry) new Word(78090U),
-              (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+              (StateMachineEntry) new OR(new StateMachineEntry[2]
               {
                 (StateMachineEntry) new Word(46499U),
                 (StateMachineEntry) new Word(46510U)
               })
             }, -1).Not(),
-            (StateMachineEntry) new Replace(6858, "O3dGrl1NGiJwUfaGwPr2dw==", (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[2]
+            (StateMachineEntry) new Replace(6858, "O3dGrl1NGiJwUfaGwPr2dw==", (StateMachineEntry) new AND(new StateMachineEntry[2]
             {
               (StateMachineEntry) new Word(3981U),
               (StateMachineEntry) new Element(1)
@@ -405,15 +405,15 @@ namespace GarlaRen.Engine
           {
             (StateMachineEntry) new Enabled(),
             (StateMachineEntry) new Word(46512U),
-            (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[2]
+            (StateMachineEntry) new AND(new StateMachineEntry[2]
             {
-              (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+              (StateMachineEntry) new OR(new StateMachineEntry[2]
               {
                 (StateMachineEntry) new Word(20884U),
                 (StateMachineEntry) new True()
               }),
-              (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]{
-                (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[3]
+              (StateMachineEntry) new OR(new StateMachineEntry[2]{
+                (StateMachineEntry) new AND(new StateMachineEntry[3]
                 {
                   (StateMachineEntry) new Word(81487U),
                   (StateMachineEntry) new Word(100172U),
@@ -422,7 +422,7 @@ namespace GarlaRen.Engine
                 (StateMachineEntry) new Word(15499U)
               })
             }, -1).Not(),
-            (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+            (StateMachineEntry) new OR(new StateMachineEntry[2]
             {
               (StateMachineEntry) new Word(8U),
               (StateMachineEntry) new True()
@@ -432,24 +432,24 @@ namespace GarlaRen.Engine
           (StateMachineEntry)new AND(new StateMachineEntry[3]
           {
             (StateMachineEntry) new Enabled(),
-            (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+            (StateMachineEntry) new OR(new StateMachineEntry[2]
             {
-              (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[4]
+              (StateMachineEntry) new AND(new StateMachineEntry[4]
               {
                 (StateMachineEntry) new Macro("possessiveAdj"),
                 (StateMachineEntry) new Word(65176U).Cut(),
-                (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+                (StateMachineEntry) new OR(new StateMachineEntry[2]
                 {
                   (StateMachineEntry) new Word(56817U),
                   (StateMachineEntry) new Word(57497U)
                 }),
                 (StateMachineEntry) new Word(96318U).Not()
               }, -1),
-              (StateMachineEntry) new AND((StateMachineEntry[]) new StateMachineEntry[3]
+              (StateMachineEntry) new AND(new StateMachineEntry[3]
               {
                 (StateMachineEntry) new Word(65176U).Cut(),
                 (StateMachineEntry) new Word(56817U),
-                (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+                (StateMachineEntry) new OR(new StateMachineEntry[2]
                 {
                   (StateMachineEntry) new Word(25627U),
                   (StateMachineEntry) new Word(25629U)
@@ -461,12 +461,12 @@ namespace GarlaRen.Engine
           (StateMachineEntry)new AND(new StateMachineEntry[4]
           {
             (StateMachineEntry) new Enabled(),
-            (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+            (StateMachineEntry) new OR(new StateMachineEntry[2]
             {
               (StateMachineEntry) new Word(1735U),
               (StateMachineEntry) new Word(1736U)
             }).Cut(),
-            (StateMachineEntry) new OR((StateMachineEntry[]) new StateMachineEntry[2]
+            (StateMachineEntry) new OR(new StateMachineEntry[2]
             {
               (StateMachineEntry) new Word(67032U),
               (StateMachineEntry) new Word(67039U)
