@@ -23,7 +23,7 @@ namespace GarlaRen.Engine
 			// rewording must have a matching Capture(n) in the same AND. Only the verb and the
 			// Word(10) or Word(12) slot carry over. The optional Word(8) and the four fixed words
 			// are not in the rewording, so they drop out of the text.
-			var cond = new OR(
+			return new OR(
 				// OR1
 				new AND(new StateMachineEntry[] {
 					new Enabled(),
@@ -53,7 +53,6 @@ namespace GarlaRen.Engine
 						new Word(89934),
 						new Element(2)}, -1))}, 7948)
 			);
-			return cond;
 		}
 
 		public static StateMachineEntry rg_sop_s1p106()
@@ -61,7 +60,7 @@ namespace GarlaRen.Engine
 			// The Not() group keeps this rule off runs where the slot after the four fixed words
 			// is Word(6647), Word(98964), Word(12) or a subjectivePronoun. The rewording keeps
 			// only Word(89934) and the Capture(1) word, so the four fixed words are removed.
-			var cond = new OR(
+			return new OR(
 				// OR1
 				new AND(new StateMachineEntry[] {
 					new Enabled(),
@@ -87,7 +86,6 @@ namespace GarlaRen.Engine
 						new Word(89934),
 						new Element(1)}, -1))}, 3843)
 			);
-			return cond;
 		}
 
 		public static StateMachineEntry rg_sop_s1p122()
@@ -95,7 +93,7 @@ namespace GarlaRen.Engine
 			// Five alternatives, each with its own id: 2844, 3826, 3838, 3839 and 4144. In every
 			// alternative the count on the outer AND equals the id passed to its Replace, while
 			// nested ANDs use count -1. Changing one number without the other breaks this pairing.
-			var cond = new OR(
+			return new OR(
 				// OR1
 				new AND(new StateMachineEntry[] {
 					new Enabled(),
@@ -225,7 +223,6 @@ namespace GarlaRen.Engine
 						new Element(1),
 						new Element(2)}, -1))}, 4144)
 			);
-			return cond;
 		}
 
 		/// <summary>
@@ -240,7 +237,7 @@ namespace GarlaRen.Engine
 			// 2 or 3. The rewording then moves it ahead of the verb as 1, Word(89250), 4,
 			// Function(200, 2, -1), 3. Capture numbers follow the rewording, not the match order,
 			// so renumbering one means updating both sides.
-			var cond = new OR(
+			return new OR(
 				// OR1
 				new AND(new StateMachineEntry[] {
 					new Enabled(),
@@ -579,7 +576,6 @@ namespace GarlaRen.Engine
 						new Element(5),
 						new Function(200, new Element(6), -1)}, -1))}, 6319)
 			);
-			return cond;
 		}
 
 

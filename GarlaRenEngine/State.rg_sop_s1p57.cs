@@ -16,7 +16,7 @@ namespace GarlaRen.Engine
         public static StateMachineEntry rg_sop_s1p57()
         {
 
-            StateMachineEntry machine = new OR(
+            return new OR(
                 new AND(new StateMachineEntry[] {
                     new Enabled(),
                     new Word(52881),
@@ -482,7 +482,6 @@ namespace GarlaRen.Engine
 
             // The returned entry is the outer OR itself. No other state is set here, so calling
             // this method more than once only costs another allocation of the whole tree.
-            return machine;
         }
 
     }

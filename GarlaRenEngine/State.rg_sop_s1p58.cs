@@ -12,7 +12,7 @@ namespace GarlaRen.Engine
             // Each top-level AND is one rule. Its last constructor argument is the rule id. The
             // action that closes its child list (Replace, Delete or Cut) is built with the same
             // id. All 30 rules keep this pairing, so change both numbers together.
-            var root = new GarlaRen.Engine.StateMachinery.OR(new GarlaRen.Engine.StateMachinery.
+            return new GarlaRen.Engine.StateMachinery.OR(new GarlaRen.Engine.StateMachinery.
                                                                StateMachineEntry[]{
                                        new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.
                                                                                 StateMachinery.
@@ -2312,7 +2312,6 @@ namespace GarlaRen.Engine
                                    });
             // The returned OR carries no id of its own; rule ids live only on the top-level ANDs
             // and on their actions.
-            return root;
         }
     }
 }

@@ -233,8 +233,7 @@ namespace GarlaRen.Engine
             // Wraps the seven rules in a single OR so the method returns one entry. The
             // alternatives keep the order they have in the array, so a new rule belongs in
             // ___temp_array and not here.
-            StateMachineEntry ___final_temp_var = new OR(___temp_array);
-            return ___final_temp_var;
+            return new OR(___temp_array);
         }
         
         /// <summary>
@@ -325,8 +324,7 @@ namespace GarlaRen.Engine
             // All five rules are returned as one OR entry in array order. Rule 7813 shares its
             // closing pattern with the rules in rg_sop_s1p79, so edits to that pattern may need to
             // be made in both methods.
-            StateMachineEntry ___final_temp_var = new OR(___temp_array);
-            return ___final_temp_var;
+            return new OR(___temp_array);
         }
         
         /// <summary>
@@ -388,8 +386,7 @@ namespace GarlaRen.Engine
             // The two rules become one OR entry in array order. Because both begin with the same
             // captured CrossTenseVerb(59203), they are told apart only by the steps that follow
             // it.
-            StateMachineEntry ___final_temp_var = new OR(___temp_array);
-            return ___final_temp_var;
+            return new OR(___temp_array);
         }
     }
 }

@@ -13,7 +13,7 @@ namespace GarlaRen.Engine
         // Each top-level AND ends with a rule number equal to the first argument of its own
         // Replace, for example 487 with 487 and 511 with 511. Keep the two in step when a rule is
         // added or renumbered. Nested ANDs pass -1 in that slot instead.
-        StateMachineEntry rg_sop_s2p40 = new OR(new StateMachineEntry[]{new AND(new StateMachineEntry[]{
+        return new OR(new StateMachineEntry[]{new AND(new StateMachineEntry[]{
             new Enabled(),
             new OR(new StateMachineEntry[]{new CrossTenseVerb(46245), new CrossTenseVerb(36872), new CrossTenseVerb(59203)}).Capture(1),
             new OR(new StateMachineEntry[]{new OR(new StateMachineEntry[]{new Word(39520), new Word(109733)}), new True()}),
@@ -502,7 +502,6 @@ namespace GarlaRen.Engine
 
         // Returns the tree that was just built. A caller that needs it more than once can keep
         // this object instead of calling again, since each call repeats the whole construction.
-        return rg_sop_s2p40;
       }
     }
 }
