@@ -66,8 +66,8 @@ namespace GarlaRen
         /// Sets the type from dictionaryNumber. Any value of 0 or more gives internalWord, and -1
         /// gives externalWord.
         /// </summary>
-        public WordWord(int sentencePosition, int garlaRenPosition, int dictionaryNumber = -1, string externalWord = "")
-            : this(sentencePosition, garlaRenPosition, (-1 < dictionaryNumber) ? WordType.internalWord : WordType.externalWord, externalWord)
+        public WordWord(int garlaRenPosition, int sentencePosition, int dictionaryNumber = -1, string externalWord = "")
+            : this(garlaRenPosition, sentencePosition, (-1 < dictionaryNumber) ? WordType.internalWord : WordType.externalWord, externalWord)
         {
             this.m_dictionaryNumber = dictionaryNumber;
             // Only -1 avoids the table lookup. Any other value is used directly as an index into
