@@ -1658,12 +1658,10 @@ namespace GarlaRen.Engine
                     
             // The OR receives sop_list in index order 0 to 53, which is also rising rule-number
             // order. Any null slot would be passed along as it is.
-            return
-            new GarlaRen.Engine.StateMachinery.OR(
-                sop_list);
-
             // Each call returns a new tree. The m_lists entries were read during this call, so
             // later replacement of an m_lists slot does not reach a tree that is already built.
+            return new GarlaRen.Engine.StateMachinery.OR(
+                sop_list);
         }
     }
 }

@@ -16,6 +16,8 @@ namespace GarlaRen.Engine
         public static StateMachineEntry rg_sop_s1p57()
         {
 
+            // The returned entry is the outer OR itself. No other state is set here, so calling
+            // this method more than once only costs another allocation of the whole tree.
             return new OR(
                 new AND(new StateMachineEntry[] {
                     new Enabled(),
@@ -479,9 +481,6 @@ namespace GarlaRen.Engine
 
             );
             
-
-            // The returned entry is the outer OR itself. No other state is set here, so calling
-            // this method more than once only costs another allocation of the whole tree.
         }
 
     }

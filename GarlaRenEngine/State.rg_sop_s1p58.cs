@@ -12,6 +12,8 @@ namespace GarlaRen.Engine
             // Each top-level AND is one rule. Its last constructor argument is the rule id. The
             // action that closes its child list (Replace, Delete or Cut) is built with the same
             // id. All 30 rules keep this pairing, so change both numbers together.
+            // The returned OR carries no id of its own; rule ids live only on the top-level ANDs
+            // and on their actions.
             return new GarlaRen.Engine.StateMachinery.OR(new GarlaRen.Engine.StateMachinery.
                                                                StateMachineEntry[]{
                                        new GarlaRen.Engine.StateMachinery.AND(new GarlaRen.Engine.
@@ -2310,8 +2312,6 @@ namespace GarlaRen.Engine
                                                         "d5c39uxYCJ/JINLl6Ep9/g==")
                                                        }, 9138)
                                    });
-            // The returned OR carries no id of its own; rule ids live only on the top-level ANDs
-            // and on their actions.
         }
     }
 }

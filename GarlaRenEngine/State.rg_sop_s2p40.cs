@@ -13,6 +13,8 @@ namespace GarlaRen.Engine
         // Each top-level AND ends with a rule number equal to the first argument of its own
         // Replace, for example 487 with 487 and 511 with 511. Keep the two in step when a rule is
         // added or renumbered. Nested ANDs pass -1 in that slot instead.
+        // Returns the tree that was just built. A caller that needs it more than once can keep
+        // this object instead of calling again, since each call repeats the whole construction.
         return new OR(new StateMachineEntry[]{new AND(new StateMachineEntry[]{
             new Enabled(),
             new OR(new StateMachineEntry[]{new CrossTenseVerb(46245), new CrossTenseVerb(36872), new CrossTenseVerb(59203)}).Capture(1),
@@ -499,9 +501,6 @@ namespace GarlaRen.Engine
                 new Function(100, new Word(50010), 1),
                 new Element(2),
                 new Word(103817)}, -1))}, 8908)});
-
-        // Returns the tree that was just built. A caller that needs it more than once can keep
-        // this object instead of calling again, since each call repeats the whole construction.
       }
     }
 }
