@@ -159,10 +159,10 @@ namespace GarlaRen
                 if (m_stateMachine.Run(m_sentence, productType, initWordNum, this, false)) {
                     m_suggestionReturn = m_suggestion;
                 }
-                // This overload clears the sentence and the actions, but not the collected
-                // suggestions.
+                // This overload clears the sentence, the actions and the collected suggestions.
                 m_sentence = null;
                 m_action = null;
+                m_suggestion = null;
 
                 return m_suggestionReturn;
             }
@@ -355,9 +355,9 @@ namespace GarlaRen
                 m_action.Add(a);
 
                 // update starting word and number
+                int last1 = m_startingWordPosition + m_numberOfWords - 1;
                 m_startingWordPosition = Math.Min(m_startingWordPosition, a.getStartingWord());
                 
-                int last1 = m_startingWordPosition + m_numberOfWords - 1;
                 int last2 = a.getStartingWord() + a.getNumberOfWords()-1;
                 int last = Math.Max(last1, last2);
 
