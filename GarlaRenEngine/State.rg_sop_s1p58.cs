@@ -2028,10 +2028,10 @@ namespace GarlaRen.Engine
                                                          StateMachineEntry[] {
                                                          new GarlaRen.Engine.StateMachinery.
                                                           Element(1),
-                                                         new GarlaRen.Engine.StateMachinery.Word(
-                                                          68281),
                                                          new GarlaRen.Engine.StateMachinery.
                                                           Element(2),
+                                                         new GarlaRen.Engine.StateMachinery.Word(
+                                                          68281),
                                                          new GarlaRen.Engine.StateMachinery.
                                                           Element(3),
                                                          new GarlaRen.Engine.StateMachinery.
