@@ -354,16 +354,16 @@ namespace GarlaRen.Core.Addin
             if (this.configurationOptions.ShouldWarnRakingWithRevisions)
             {
                 bool showDialogAgain;
-                // Raking goes ahead only on the first command link, which here is the key named as
-                // the cancel button. The verification box only stops future warnings; it does not
-                // change this result.
+                // Raking goes ahead only on the second command link, Rake Anyway; the first is
+                // Cancel. The verification box only stops future warnings; it does not change this
+                // result.
                 bool result = this.taskDialogProvider.ShowTaskDialog(ownerWindow, ViewBase.NotificationTitle,
                                                       ViewBase.ShouldRakeWithRevisionsInstruction,
                                                       ViewBase.ShouldRakeWithRevisionsContent,
                                                       ViewBase.ShouldRakeWithRevisionsCancelButton,
                                                       ViewBase.ShouldRakeWithRevisionsRakeAnywayButton,
                                                       ViewBase.ShouldRakeWithRevisionsVerificationText,
-                                                      out showDialogAgain) == TaskDialogResult.FirstCommandLink;
+                                                      out showDialogAgain) == TaskDialogResult.SecondCommandLink;
                 // Despite its name, showDialogAgain being true means the user asked not to be
                 // warned again, so the warning option is cleared.
                 if(showDialogAgain)
