@@ -2,10 +2,6 @@ namespace GarlaRen
 {
 	public partial class State
 	{
-		public static NODE node3;
-
-		public static NODE node4;
-
 		/// <summary>
 		/// Each call replaces node3 with a fresh node holding no entries, discarding any earlier
 		/// one.
